@@ -1,0 +1,29 @@
+using System;
+using System.Web;
+using System.Web.Security;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+using System.Web.UI.WebControls.WebParts;
+using System.Web.UI.HtmlControls;
+using System.Data.SqlClient;
+public partial class PasswordRecoveryPage : System.Web.UI.Page
+{
+    protected void Page_Load(object sender, EventArgs e)
+    {
+    }
+    protected void bt_ok_Click(object sender, EventArgs e)
+    {
+       string mm= DatabaseCommands.select_one("userb", "userb_mail", mail.Text);
+       string s1 = webbs.random(6);
+       if (!string.IsNullOrEmpty(mm))
+       {
+           if (DatabaseCommands.update_one("userb", mail.Text,"userb_pwd", webbs.md5(s1)).IndexOf("成功") != -1)
+           {
+               if (webbs.adminsend("亲爱的用户您的新密码是：" + s1, Application["xxkgb3xxkgb_text"].ToString() + "找回密码", mm))
+               {
+                   text.Text = webbs.ShowWindow("新密码已经发送到您的注册邮箱里了，请查收！");
+               }
+           }
+       }
+    }
+}

@@ -1,0 +1,40 @@
+/// <summary>
+///admincz 的摘要说明
+/// </summary>
+public class admincz
+{
+    private WebContext web1 = new WebContext();
+    public admincz()
+    {
+    }
+    public bool checklogin(string adminname, string ip, string pwd)
+    {
+        web1.dateupdate();
+        System.Data.DataTable dt = DataAccess2.select_table(_table.admin,_admin.admin_pwd, pwd, _admin.admin_name, adminname);
+        if (dt.Rows.Count == 0)
+        {
+            return false;
+        }
+        else
+        {
+            web1.admin_logintrue(ip, adminname);
+            web1.cookle_init("admin_id", dt.Rows[0]["admin_id"].ToString(), 40);
+            web1.cookle_init("admin_manage", dt.Rows[0]["admin_manage"].ToString(), 40);
+            web1.cookle_init("admin_name", adminname, 40);
+            web1.cookle_init("admincl_id", dt.Rows[0]["admincl_id"].ToString(), 40);
+            web1.cookle_init("admin_typename", dt.Rows[0]["admin_typename"].ToString(), 40);
+            return true;
+        }
+    }
+    /// <summary>
+    /// 退出
+    /// </summary>
+    public void login_out()
+    {
+        web1.cookle_init(_admin.admin_id, null, 0);
+        web1.cookle_init(_admin.admin_manage, null, 0);
+        web1.cookle_init(_admin.admin_name, null, 0);
+        web1.cookle_init(_admin.admincl_id, null, 0);
+        web1.cookle_init(_admin.admin_typename, null, 0);
+    }
+}

@@ -1,0 +1,1 @@
+<%@ Page Language="C#" AutoEventWireup="true" CodeFile="sc.aspx.cs" Inherits="SessionUidPage" %>

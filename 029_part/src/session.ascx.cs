@@ -1,0 +1,23 @@
+using System.Web;
+using System.Web.Security;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+using System.Web.UI.WebControls.WebParts;
+using System.Web.UI.HtmlControls;
+using System.Data.SqlClient;
+
+public partial class inc_session : System.Web.UI.UserControl
+{
+    public string Flag
+    {
+        get
+        {
+            object obj = ViewState["ViewFlag"];
+            return ((obj == null) ? "" : (string)obj);
+        }
+        set
+        {
+            ViewState["ViewFlag"] = value;
+        }
+    }
+}

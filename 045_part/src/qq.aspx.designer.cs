@@ -1,0 +1,8 @@
+/// <summary>
+/// QqListPage class.
+/// </summary>
+/// <remarks>
+/// Auto-generated class.
+/// </remarks>
+public partial class QqListPage {
+}

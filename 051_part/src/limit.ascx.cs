@@ -1,0 +1,34 @@
+using System;
+using System.Web;
+using System.Web.UI;
+using System.Web.UI.HtmlControls;
+
+
+public partial class limit : System.Web.UI.UserControl
+{
+    private web f = new web();
+    private string fl;
+    protected void Page_Load(object sender, EventArgs e)
+    {
+        if (!IsPostBack)
+        {
+            fl = f.cookle_select("Admin_manage") + ","; 
+            DataBind();
+        }
+    }
+    public string flag(string Flag)
+    {
+        if (Session["sysadmin"] != null)
+        {
+            return "";
+        }
+        else if ((fl.IndexOf(Flag + ",") == -1))
+        {
+            return "display:none;";
+        }
+        else
+        {
+            return "";
+        }
+    }
+}
