@@ -13,7 +13,7 @@ public partial class admin_order_orderm : System.Web.UI.UserControl
         {
             hfcount.Value = "0";
             
-            rporderm.DataSource=comm.select_table("ordermb", "orderb_id", orderb_id, "and date_name='" + (date_name ?? "").Replace("'", "''") + "'");
+            rporderm.DataSource=DataAccess2.select_table("ordermb", "orderb_id", orderb_id, "and date_name='" + (date_name ?? "").Replace("'", "''") + "'");
             rporderm.DataBind();
             hfcount.Value = rporderm.Items.Count.ToString();
         }

@@ -9,7 +9,7 @@ using System.Web.UI.HtmlControls;
 
 public partial class admin_order_uorderlist :Page
 {
-    web f = new web();
+    WebContext f = new WebContext();
     private string sql="";
     public int  xh;
     public string aaa;

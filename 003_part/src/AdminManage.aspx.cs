@@ -9,7 +9,7 @@ using System.Web.UI.HtmlControls;
 public partial class admin_SystemManage_AdminManage : System.Web.UI.Page
 {
     public int row = 0;
-    web f = new web();
+    WebContext f = new WebContext();
     protected void Page_Load(object sender, EventArgs e)
     {
         div1.ID = "AdminV1";
@@ -30,7 +30,7 @@ public partial class admin_SystemManage_AdminManage : System.Web.UI.Page
         string where = "";
         if (int.TryParse(hfsql.Value, out level))
             where = " and admincl_id='" + level.ToString() + "'";
-        rp.DataSource = comm.select_table("admin", "", "", where);
+        rp.DataSource = DataAccess2.select_table("admin", "", "", where);
         rp.DataBind();
     }
 
@@ -60,7 +60,7 @@ public partial class admin_SystemManage_AdminManage : System.Web.UI.Page
             }
             if (lb.ID == "lb_sc")
             {
-                xx.Text = comm.delete_one("admin", lb.CommandArgument);
+                xx.Text = DataAccess2.delete_one("admin", lb.CommandArgument);
             }
             else if (lb.ID == "lb_sz")
             {

@@ -40,7 +40,7 @@ public class admin_area_areaAddress : System.Web.UI.Page, IRequiresSessionState
     {
         // Only rows with Level "1" are listed here; lower levels are bound only after a parent is
         // picked.
-        rp_address.DataSource = comm.select_table(_table.addressb, _addressb.addressb_Level,"1");
+        rp_address.DataSource = DataAccess2.select_table(_table.addressb, _addressb.addressb_Level,"1");
         rp_address.DataBind();
     }
     /// <summary>
@@ -52,7 +52,7 @@ public class admin_area_areaAddress : System.Web.UI.Page, IRequiresSessionState
         // If the value is empty or not a number, parentId stays 0, so the query filters on
         // ParentID=0. Only an integer is added to the filter text.
         int.TryParse(hd_rp1.Value, out parentId);
-        rp_address1.DataSource = comm.select_table(_table.addressb, _addressb.addressb_Level, "2", " and " + _addressb.addressb_ParentID + "=" + parentId);
+        rp_address1.DataSource = DataAccess2.select_table(_table.addressb, _addressb.addressb_Level, "2", " and " + _addressb.addressb_ParentID + "=" + parentId);
         rp_address1.DataBind();
     }
     /// <summary>
@@ -62,7 +62,7 @@ public class admin_area_areaAddress : System.Web.UI.Page, IRequiresSessionState
     {
         int parentId;
         int.TryParse(hd_rp2.Value, out parentId);
-        rp_address2.DataSource = comm.select_table(_table.addressb, _addressb.addressb_Level, "3", " and " + _addressb.addressb_ParentID + "=" + parentId);
+        rp_address2.DataSource = DataAccess2.select_table(_table.addressb, _addressb.addressb_Level, "3", " and " + _addressb.addressb_ParentID + "=" + parentId);
         rp_address2.DataBind();
     }
     protected void lb_click(object sender, EventArgs e)
@@ -77,7 +77,7 @@ public class admin_area_areaAddress : System.Web.UI.Page, IRequiresSessionState
         {
             lb.CommandName = "1";
         }
-        comm.update_one(_table.addressb, lb.CommandArgument, _addressb.addressb_IsOpen, lb.CommandName);
+        DataAccess2.update_one(_table.addressb, lb.CommandArgument, _addressb.addressb_IsOpen, lb.CommandName);
         // ToolTip picks which level is rebound. Any value other than "0", "1" or "2" leaves every
         // list unchanged.
         if (lb.ToolTip == "0")

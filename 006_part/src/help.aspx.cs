@@ -9,9 +9,9 @@ using System.Web.UI.HtmlControls;
 public partial class admin_help :  System.Web.UI.Page 
 {
 
-    private web f = new web();
+    private WebContext f = new WebContext();
     private string tablename = _table.bbsztb;
-    private string tablekey = _bbsztb.bbsztb_id;
+    private string tablekey = BbsztbColumns.bbsztb_id;
     
 
     protected void Page_Load(object sender, EventArgs e)
@@ -31,7 +31,7 @@ public partial class admin_help :  System.Web.UI.Page
             if (!string.IsNullOrEmpty(Request["pid"]))
             {
 
-                rp_help.DataSource = comm.select_table(_table.bbsztb, _bbsztb.bbsb_id, Request["pid"]);
+                rp_help.DataSource = DataAccess2.select_table(_table.bbsztb, BbsztbColumns.bbsb_id, Request["pid"]);
                 rp_help.DataBind();
                 // Kept so bindData lists the same section on postbacks.
                 bbsb_idVD.Value = Request["pid"];
@@ -65,7 +65,7 @@ public partial class admin_help :  System.Web.UI.Page
 
     void bindData() {
 
-        rp_help.DataSource = comm.select_table(_table.bbsztb, _bbsztb.bbsb_id, bbsb_idVD.Value);
+        rp_help.DataSource = DataAccess2.select_table(_table.bbsztb, BbsztbColumns.bbsb_id, bbsb_idVD.Value);
         rp_help.DataBind();
     
     }
@@ -122,7 +122,7 @@ public partial class admin_help :  System.Web.UI.Page
         else if (lb.ID == "lb_delete")
         {
             //删除
-            xx.Text=comm.delete_one(_table.bbsztb, id);
+            xx.Text=DataAccess2.delete_one(_table.bbsztb, id);
            
         }
 

@@ -8,7 +8,7 @@ using System.Web.UI.WebControls;
 public partial class admin_order_orderlsdy : System.Web.UI.Page
 {
     
-    web f = new web();
+    WebContext f = new WebContext();
     string sql = "";
     string orderby = " order by orderb_scdate desc,orderb_dz desc ";
  

@@ -13,7 +13,7 @@ public class StoredsList : System.Web.UI.UserControl
 {
 	protected Repeater StoredsRepeater;
 	private string storedssx_id="" ;
-	StoredsService storedsService=new StoredsService();
+	WebContext storedsService=new WebContext();
     protected void Page_Load(object sender, EventArgs e)
     {
         // Binding happens only on the first request. On postback, the items are rebuilt from view

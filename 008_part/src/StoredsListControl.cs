@@ -13,7 +13,6 @@ using System.Data.OleDb;
 
 public class StoredsListControl : global::StoredsList {
     
-    [System.Diagnostics.DebuggerNonUserCodeAttribute()]
     [System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
     private static bool @__initialized;
 

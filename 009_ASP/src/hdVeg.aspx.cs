@@ -13,7 +13,7 @@ public class hdVeg : Page, IRequiresSessionState
     private string dtime1;
     private string veglei;
 
-    private web dataAccess = new web();
+    private WebContext dataAccess = new WebContext();
 
     protected void Page_Load(object sender, EventArgs e)
     {

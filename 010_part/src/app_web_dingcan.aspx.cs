@@ -3,7 +3,7 @@ using System.Data;
 
 public partial class dingcan1 : System.Web.UI.Page
 {
-    web f = new web();
+    WebContext f = new WebContext();
     public int col1=1;
 
    public string storeid = "";
@@ -42,10 +42,10 @@ public partial class dingcan1 : System.Web.UI.Page
       //日期
         DataTable dt = new DataTable();
         //取得餐店日期表
-        dt = comm.select_table(_table.date, _date.date_zt,"1");
+        dt = DataAccess2.select_table(_table.date, DateColumns.date_zt,"1");
        if (dt.Rows.Count>0)
         {
-           dateid = dt.Rows[0][_date.date_name].ToString();
+           dateid = dt.Rows[0][DateColumns.date_name].ToString();
            rp_date.DataSource = dt;
           rp_date.DataBind();
          
@@ -53,12 +53,12 @@ public partial class dingcan1 : System.Web.UI.Page
 
        DateTime dt1=System.DateTime.Now;
        //取得时间分类表
-       dt = comm.select_table(_table.dtime1);
+       dt = DataAccess2.select_table(_table.dtime1);
  
        if (dt.Rows.Count>0)
        {
            //比较当前时间+订餐关闭时间是否超过订餐开始时间,这里是判断第一天的餐时有没有开始预订
-           if (dt1.AddMinutes(webbs.ToInt(Application[_table.xxkgb + "5" + _xxkgb.xxkgb_sz]) +0.5)<=dt1.Date.AddHours(webbs.ToInt(Application[_table.xxkgb + "3" + _xxkgb.xxkgb_sz])))
+           if (dt1.AddMinutes(webbs.ToInt(Application[_table.xxkgb + "5" + SystemSwitchColumns.xxkgb_sz]) +0.5)<=dt1.Date.AddHours(webbs.ToInt(Application[_table.xxkgb + "3" + SystemSwitchColumns.xxkgb_sz])))
            {
                 // Example: with 30 added minutes and a 10-hour setting, at 9:20 the test is
                 // 9:50:30 <= 10:00, so the first meal time is preselected. At 9:40 it is not, and
@@ -83,7 +83,7 @@ public partial class dingcan1 : System.Web.UI.Page
        {
            
            // Runs only when the meal-time table had rows. Rows[0] needs at least one category row.
-           dt = comm.select_table(_table.veglei);
+           dt = DataAccess2.select_table(_table.veglei);
            vegleiid = dt.Rows[0][_veglei.veglei_id].ToString();
            
            rp_veglei.DataSource = dt;

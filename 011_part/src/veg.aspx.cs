@@ -7,9 +7,9 @@ using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 
-public partial class admin_order_veg : System.Web.UI.Page
+public partial class admin_Product_vegset : System.Web.UI.Page
 {
-    web f = new web();
+    WebContext f = new WebContext();
     public int row;
     string store_id = "0";
     protected void Page_Load(object sender, EventArgs e)
@@ -18,13 +18,13 @@ public partial class admin_order_veg : System.Web.UI.Page
         xx.Text = "";
         if (!this.IsPostBack)
         {
-            DataTable dt2 = comm.select_table(_table.store);
+            DataTable dt2 = DataAccess2.select_table(_table.store);
             webbs.ddl_bing(dt2, ddl_storeid1);
             webbs.ddl_bing(dt2, ddl_storeid2);
             webbs.ddl_bing(dt2, ddl_storeid3);
             date_init(date);
             date_init(date0);
-            webbs.ddl_bing(comm.select_table("vegsell1", "distinct vegsell_date,vegsell_date", "", "", "", " vegsell_date desc"), vegsell_idV1);
+            webbs.ddl_bing(DataAccess2.select_table("vegsell1", "distinct vegsell_date,vegsell_date", "", "", "", " vegsell_date desc"), vegsell_idV1);
             bindata_date();
             bingdata_vegsell1();
         }
@@ -42,7 +42,7 @@ public partial class admin_order_veg : System.Web.UI.Page
     protected void Button1_Click(object sender, EventArgs e)
     {
         f.vegsell1_insert();
-        webbs.ddl_bing(comm.select_table("vegsell1", "distinct vegsell_date,vegsell_date", "", "", "", " vegsell_date desc"), vegsell_idV1);
+        webbs.ddl_bing(DataAccess2.select_table("vegsell1", "distinct vegsell_date,vegsell_date", "", "", "", " vegsell_date desc"), vegsell_idV1);
     }
     protected void date_SelectedIndexChanged(object sender, EventArgs e)
     {
@@ -54,13 +54,13 @@ public partial class admin_order_veg : System.Web.UI.Page
     }
     public void bindata_date()
     {
-        rp_date.DataSource = comm.select_table2("vegsell", "veg", "veg_id", "a.*,b.veg_name", "a.vegsell_date='" + date.Text.Replace("'", "''") + "'", " store_id asc ");
+        rp_date.DataSource = DataAccess2.select_table2("vegsell", "veg", "veg_id", "a.*,b.veg_name", "a.vegsell_date='" + date.Text.Replace("'", "''") + "'", " store_id asc ");
         rp_date.DataBind();
         lb_date.Text = "日期(" + date.Text + ")使用菜单详细情况";
     }
     public void bingdata_vegsell1()
     {
-        rp_vegsell1.DataSource = comm.select_table2("vegsell1", "veg", "veg_id", "a.*,b.veg_name", "a.vegsell_date='" + vegsell_idV1.Text.Replace("'", "''") + "'", " store_id asc ");
+        rp_vegsell1.DataSource = DataAccess2.select_table2("vegsell1", "veg", "veg_id", "a.*,b.veg_name", "a.vegsell_date='" + vegsell_idV1.Text.Replace("'", "''") + "'", " store_id asc ");
         rp_vegsell1.DataBind();
         lb_vegsell1.Text = "智能菜单(" + vegsell_idV1.Text + ")详细情况";
     }
@@ -74,7 +74,7 @@ public partial class admin_order_veg : System.Web.UI.Page
         if (store_id != obj.ToString())
         {
             store_id = obj.ToString();
-            return "<tr><td style=\"color:Red;padding-left:5px;\" colspan='4'>" + comm.select_one("store", "store_name", obj.ToString()) + "</td></tr>";
+            return "<tr><td style=\"color:Red;padding-left:5px;\" colspan='4'>" + DataAccess2.select_one("store", "store_name", obj.ToString()) + "</td></tr>";
         }
         else return "";
         
@@ -83,8 +83,8 @@ public partial class admin_order_veg : System.Web.UI.Page
     {
         if (!string.IsNullOrEmpty(vegsell_idV1.Text))
         {
-            comm.delete("vegsell1", "vegsell_date", vegsell_idV1.SelectedItem.Text);
-            webbs.ddl_bing(comm.select_table("vegsell1", "distinct vegsell_date,vegsell_date", "", "", "", " vegsell_date desc"), vegsell_idV1);
+            DataAccess2.delete("vegsell1", "vegsell_date", vegsell_idV1.SelectedItem.Text);
+            webbs.ddl_bing(DataAccess2.select_table("vegsell1", "distinct vegsell_date,vegsell_date", "", "", "", " vegsell_date desc"), vegsell_idV1);
         }
     }
     protected void Button3_Click(object sender, EventArgs e)

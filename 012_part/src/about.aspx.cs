@@ -17,7 +17,7 @@ public partial class about : System.Web.UI.Page
         if (!this.IsPostBack)
         {
            
-            xx.Text = comm.select_one(tablename, key, keyvalue);
+            xx.Text = DataAccess2.select_one(tablename, key, keyvalue);
         }
     }
 }

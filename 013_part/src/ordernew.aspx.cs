@@ -3,7 +3,7 @@ using System.Data.SqlClient;
 
 public partial class admin_order_ordernew : System.Web.UI.Page
 {
-    web w = new web();
+    WebContext w = new WebContext();
     protected void Page_Load(object sender, EventArgs e)
     {
         // Request indexer searches query string, form, cookies, then server variables.

@@ -13,7 +13,7 @@ public partial class error : System.Web.UI.Page
     {
         try
         {
-            web web = new web();
+            WebContext web = new WebContext();
             // If this update throws, the next one is skipped.
             web.xx_update("xxkgb");
             web.xx_update("xtxxb");

@@ -2,7 +2,7 @@ using System;
 using System.Data.SqlClient;
 public partial class admin_News_AddArticle : System.Web.UI.Page
 {
-    private web f = new web();
+    private WebContext f = new WebContext();
     string tablename = "xtxxb";
     string tablekey = "xtxxb_id";
     protected void Page_Load(object sender, EventArgs e)

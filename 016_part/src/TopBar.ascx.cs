@@ -9,7 +9,7 @@ using System.Web.UI.HtmlControls;
 public partial class TopBar : System.Web.UI.UserControl
 {
     public string img = "";
-    web f = new web();
+    WebContext f = new WebContext();
     protected void Page_Load(object sender, EventArgs e)
     {
         
@@ -53,7 +53,7 @@ public partial class TopBar : System.Web.UI.UserControl
             // The store name appears only outside the home page.
             if (id != ""&&Request.Url.ToString().ToLower().IndexOf("index.aspx")==-1)
             {
-                store_nameV2.Text = store_nameV2.Text + f.bqtop(id);
+                store_nameV2.Text = store_nameV2.Text + f.GetStoreGreeting(id);
             }
 
             string xtxxb7 = Application["xtxxb7xtxxb_text"].ToString();

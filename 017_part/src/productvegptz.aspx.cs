@@ -40,7 +40,7 @@ public partial class admin_Product_productvegptz : System.Web.UI.Page
 
     protected void sx()
     {
-        aaa_cpVsmt_idB_IDV1V0.DataSource = comm.select_table(tablename, "veg_id", veg_idV1.Text);
+        aaa_cpVsmt_idB_IDV1V0.DataSource = DataAccess2.select_table(tablename, "veg_id", veg_idV1.Text);
         aaa_cpVsmt_idB_IDV1V0.DataBind();
     }
 
@@ -68,7 +68,7 @@ public partial class admin_Product_productvegptz : System.Web.UI.Page
         }
         else if (xx.ID == "sc")
         {
-            comm.delete_one(tablename, xx.CommandName);
+            DataAccess2.delete_one(tablename, xx.CommandName);
         }
         sx();
     }

@@ -81,12 +81,12 @@ public class admin_order_veg : System.Web.UI.Page, System.Web.SessionState.IRequ
                         + (storegs_V1.SelectedItem.Text + "  ")) 
                         + "　　产品列表");
         rf.Content = (xxkgb_sz3.Text + (";url=" + url()));
-        rp.DataSource = f.veg_dt(sql_tj());
+        rp.DataSource = f.GetVegTable(sql_tj());
         rp.DataBind();
     }
     
     protected void Button2_Click(object sender, System.EventArgs e) {
-        xx.Text = comm.update_one("xxkgb", "3", "xxkgb_sz", xxkgb_sz3.Text);
+        xx.Text = DataAccess2.update_one("xxkgb", "3", "xxkgb_sz", xxkgb_sz3.Text);
         Application["xxkgb2xxkgb_sz"] = xxkgb_sz3.Text;
     }
     
@@ -120,7 +120,7 @@ public class admin_order_veg : System.Web.UI.Page, System.Web.SessionState.IRequ
     public string timesell(object ob, string type) {
         return (f.bhvegsellcount_time(storegs_V1.SelectedValue, ob.ToString(), dateV1.SelectedItem.Text, dtime_V1.SelectedValue, type)).ToString();
     }
-    private web f = new web();
+    private WebContext f = new WebContext();
 }
 namespace ASP {
     public class admin_order_veg_aspx : admin_order_veg, System.Web.IHttpHandler {

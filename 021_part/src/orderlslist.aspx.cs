@@ -7,7 +7,7 @@ using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
 public partial class admin_order_orderlslist : System.Web.UI.Page
 {
-    web f = new web();
+    WebContext f = new WebContext();
     public int xh = 0;
     public string aaa = "";
     protected void Page_Load(object sender, EventArgs e)

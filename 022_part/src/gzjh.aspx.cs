@@ -15,7 +15,7 @@ public partial class gzjh : System.Web.UI.Page
         {
 
 
-            xx.Text = comm.select_one("xtxxb", "xtxxb_text", "4");
+            xx.Text = DataAccess2.select_one("xtxxb", "xtxxb_text", "4");
 
 
 

@@ -17,9 +17,9 @@ public class ContactPage : System.Web.UI.Page
         // First load only; postbacks keep this content through view state.
         if (!IsPostBack)
         {
-            NoticeLabel.Text = comm.select_one("xtxxb", "xtxxb_text", "5");
+            NoticeLabel.Text = DataAccess2.select_one("xtxxb", "xtxxb_text", "5");
             // Lists only stores whose store_zt is 1.
-            StoreRepeater.DataSource = comm.select_table("store", "*", "store_zt", "1", "", "");
+            StoreRepeater.DataSource = DataAccess2.select_table("store", "*", "store_zt", "1", "", "");
             StoreRepeater.DataBind();
         }
     }

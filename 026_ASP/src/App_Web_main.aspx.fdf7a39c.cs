@@ -19,7 +19,7 @@ public class main : System.Web.UI.Page, System.Web.SessionState.IRequiresSession
         // label text.
         admin_typename.Text = System.Web.HttpUtility.HtmlEncode(webUtil.cookle_select("admin_name"));
     }
-    private web webUtil = new web();
+    private WebContext webUtil = new WebContext();
     public main() {
     }
 }

@@ -13,7 +13,7 @@ using System.Web.SessionState;
 
 public class login : System.Web.UI.Page, IRequiresSessionState {
     private admincz ad = new admincz();
-    private web b = new web();
+    private WebContext b = new WebContext();
     protected System.Web.UI.HtmlControls.HtmlInputText username;
     protected System.Web.UI.WebControls.TextBox password;
     protected System.Web.UI.HtmlControls.HtmlInputText verfiy;

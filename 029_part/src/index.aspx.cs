@@ -10,7 +10,7 @@ using System.Text; //转换字符和字节
 
 public partial class admin_index : System.Web.UI.Page
 {
-    web f = new web();
+    WebContext f = new WebContext();
 
     protected void Page_Load(object sender, EventArgs e)
     {

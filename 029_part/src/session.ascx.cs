@@ -8,16 +8,4 @@ using System.Data.SqlClient;
 
 public partial class inc_session : System.Web.UI.UserControl
 {
-    public string Flag
-    {
-        get
-        {
-            object obj = ViewState["ViewFlag"];
-            return ((obj == null) ? "" : (string)obj);
-        }
-        set
-        {
-            ViewState["ViewFlag"] = value;
-        }
-    }
 }

@@ -10,7 +10,7 @@ using System.Web.UI.HtmlControls;
 
 public partial class admin_area_areastoreds : System.Web.UI.Page
 {
-    web f = new web();
+    WebContext f = new WebContext();
     private string tablename = "storeds";
     private string tablekey = " storeds_id ";
     public string str;
@@ -65,7 +65,7 @@ public partial class admin_area_areastoreds : System.Web.UI.Page
             // precedence over id.
             if (long.TryParse(Request["addressid"], out addressid))
             {
-                dt = comm.select_table2(this.tablename, "storedssx", "storedssx_id", "a.*,b.storedssx_name", " and addressb_id=" + addressid, " storeds_order ");
+                dt = DataAccess2.select_table2(this.tablename, "storedssx", "storedssx_id", "a.*,b.storedssx_name", " and addressb_id=" + addressid, " storeds_order ");
             }
         }
         else if (!string.IsNullOrEmpty(Request["id"]))
@@ -73,7 +73,7 @@ public partial class admin_area_areastoreds : System.Web.UI.Page
             long storeid;
             if (long.TryParse(store_idV2.Text, out storeid))
             {
-                dt = comm.select_table2(this.tablename, "storedssx", "storedssx_id", "a.*,b.storedssx_name", " and store_id=" + storeid, " storeds_order ");
+                dt = DataAccess2.select_table2(this.tablename, "storedssx", "storedssx_id", "a.*,b.storedssx_name", " and store_id=" + storeid, " storeds_order ");
             }
         }
 
@@ -102,7 +102,7 @@ public partial class admin_area_areastoreds : System.Web.UI.Page
 
         else if (link.ID == "sc")
         {
-            comm.delete_one(this.tablename, link.CommandName);
+            DataAccess2.delete_one(this.tablename, link.CommandName);
         }
         else if (link.ID == "kg")
         {
@@ -110,11 +110,11 @@ public partial class admin_area_areastoreds : System.Web.UI.Page
             // it off (0).
             if (link.Text.IndexOf("开通") != -1)
             {
-                comm.update_one(this.tablename, link.CommandName, "storeds_zt", "1");
+                DataAccess2.update_one(this.tablename, link.CommandName, "storeds_zt", "1");
             }
             else
             {
-                comm.update_one(this.tablename, link.CommandName, "storeds_zt", "0");
+                DataAccess2.update_one(this.tablename, link.CommandName, "storeds_zt", "0");
             }
         }
         sx();

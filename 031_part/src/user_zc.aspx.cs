@@ -13,7 +13,7 @@ using System.Web.Mail;
 
 public partial class UserRegisterPage : System.Web.UI.Page
 {
-    WebUtils webUtils = new WebUtils();
+    WebContext webUtils = new WebContext();
     protected void Page_Load(object sender, EventArgs e)
     {
         if (!IsPostBack)
@@ -36,7 +36,7 @@ public partial class UserRegisterPage : System.Web.UI.Page
             }
 
             userb_idV6.Value = userb_idV6.Value.ToLower().Replace(" ", "");
-            if (DbAccess.select_bool("userb", "userb_id", userb_idV6.Value, ""))
+            if (DataAccess2.select_bool("userb", "userb_id", userb_idV6.Value, ""))
             {
                 MessageLabel.Text = webbs.ShowWindow("该用户名已经存在！");
                 return;

@@ -13,7 +13,7 @@ public partial class admin_bbs_Message : System.Web.UI.Page
     /// Only one filtered query feeds the grid. All paging is done by the GridView on the full
     /// result.
     /// </summary>
-    web f = new web();
+    WebContext f = new WebContext();
     public string sql = "";
     string tablename = "message";
     string tablekey = "message_id";
@@ -96,7 +96,7 @@ public partial class admin_bbs_Message : System.Web.UI.Page
         if (lb.ID == "lb_back")
         {
             messageV1.Visible = true;
-            webcomm.select_init(messageV1, comm.select_table(tablename, tablekey, lb.CommandArgument));
+            webcomm.select_init(messageV1, DataAccess2.select_table(tablename, tablekey, lb.CommandArgument));
             // The message key moves to bt_back so saving updates the row that was opened.
             bt_back.CommandArgument = lb.CommandArgument;
         }
@@ -104,7 +104,7 @@ public partial class admin_bbs_Message : System.Web.UI.Page
         {
             // The row key for deleting is read from CommandName, while opening uses
             // CommandArgument.
-            comm.delete_one(tablename, lb.CommandName);
+            DataAccess2.delete_one(tablename, lb.CommandName);
             sx();
         }
 

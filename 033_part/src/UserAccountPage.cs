@@ -6,35 +6,10 @@ using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 
-public class UserAccountPage : System.Web.UI.Page, System.Web.SessionState.IRequiresSessionState
+public partial class UserAccountPage : System.Web.UI.Page, System.Web.SessionState.IRequiresSessionState
 {
     #region 变量
-    protected Label userb_idV2;
-    protected Label userb_zhV2;
-    protected Label uzhb_dateV2;
-    protected Label AccountAmountLabel;
-    protected LinkButton CheckLinkButton;
-    protected HtmlGenericControl SearchPanel;
-    protected HtmlInputText AccountInput;
-    protected RequiredFieldValidator AccountRequiredValidator;
-    protected HtmlInputText PasswordInput;
-    protected RequiredFieldValidator PasswordRequiredValidator;
-    protected Button TransferButton;
-    protected HtmlGenericControl DetailPanel;
-    protected HtmlInputText usename1;
-    protected DropDownList bbstzb_nameV1;
-    protected DropDownList bbstzb_textV1;
-    protected TextBox StatusTextBox;
-    protected TextBox userb_idV0;
-    protected TextBox OrderIdTextBox;
-    protected Button bt_pay;
-    protected HtmlGenericControl PaymentPanel;
-    protected Label lb_name;
-    protected Label lb_money;
-    protected GridView GridView1;
-    protected HtmlGenericControl HistoryPanel;
-    protected Label MessageLabel;
-    private AccountService accountService = new AccountService();
+    private WebContext accountService = new WebContext();
     bool b4;
     bool b6;
     #endregion
@@ -64,8 +39,8 @@ public class UserAccountPage : System.Web.UI.Page, System.Web.SessionState.IRequ
         webbs.bqdangan_dlyz();
         MessageLabel.Text = "";
 
-        b4 = Convert.ToBoolean(Application[_table.xxkgb + "4" + ConfigKeys.xxkgb_value]);
-        b6 = Convert.ToBoolean(Application[_table.xxkgb + "6" + ConfigKeys.xxkgb_value]);
+        b4 = Convert.ToBoolean(Application[_table.xxkgb + "4" + SystemSwitchColumns.xxkgb_value]);
+        b6 = Convert.ToBoolean(Application[_table.xxkgb + "6" + SystemSwitchColumns.xxkgb_value]);
         if (!IsPostBack)
         {
             if (!String.IsNullOrEmpty(accountService.cookle_select("username1")))

@@ -12,7 +12,7 @@ public class DeliveryAddressPage : System.Web.UI.Page, System.Web.SessionState.I
     protected HtmlGenericControl ItemsContainer;
     protected HtmlForm form1;
 
-    StoreDataHelper dataHelper = new StoreDataHelper();
+    WebContext dataHelper = new WebContext();
     protected void Page_Load(object sender, EventArgs e)
     {
         if (!IsPostBack)

@@ -30,7 +30,7 @@ public class Comment : System.Web.UI.Page
     /// 1.
     /// </summary>
     public int row;
-    private web f = new web();
+    private WebContext f = new WebContext();
 
 
 

@@ -27,7 +27,7 @@ public class bottom : System.Web.UI.UserControl {
     protected void Page_Load(object sender, System.EventArgs e) {
         // The application-state entry under this key must exist before the footer loads, or
         // ToString throws.
-        qqlist = Application[_table.xtxxb + "7" + _xtxxb.xtxxb_text].ToString();
+        qqlist = Application[_table.xtxxb + "7" + SystemInfoColumns.xtxxb_text].ToString();
         // Without a "|", the stored value is kept whole and its commas stay as they are.
         if (qqlist.IndexOf("|") != - 1) {
             // Only the text before the first "|" is kept, with commas turned into colons; "1,2|3"
@@ -87,7 +87,7 @@ namespace ASP {
                     ".example/index1.html\" target=\"_blank\">技术支持：速递网上订餐系统</a>\r\n");
             __w.Write(this.Application.Get("logincount"));
             __w.Write("|\r\n");
-            __w.Write(global::ado.pl_ht.Count);
+            __w.Write(global::DataAccess.ResultCache.Count);
             __w.Write("|\r\n");
             // This counts every application-state entry, not only users.
             __w.Write(this.Application.Count);

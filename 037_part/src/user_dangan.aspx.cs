@@ -6,9 +6,9 @@ using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 
-public partial class dangan : System.Web.UI.Page
+public partial class user_dangan : System.Web.UI.Page
 {
-    web f = new web();
+    WebContext f = new WebContext();
 
     protected System.Web.Profile.DefaultProfile Profile
     {

@@ -11,7 +11,7 @@ public partial class admin_order_orderlist : System.Web.UI.Page
 {
     public int xh;
     public string aaa;
-    web f = new web();
+    WebContext f = new WebContext();
     string sql = "";
     int state_qd;
     int state_xd;
@@ -106,7 +106,7 @@ public partial class admin_order_orderlist : System.Web.UI.Page
     #endregion
     protected void Button2_Click(object sender, EventArgs e)
     {
-        xx.Text = comm.update_one("xxkgb", "3", "xxkgb_sz", xxkgb_sz3.Text);
+        xx.Text = DataAccess2.update_one("xxkgb", "3", "xxkgb_sz", xxkgb_sz3.Text);
         Application["xxkgb2xxkgb_sz"] = xxkgb_sz3.Text;
     }
 
@@ -132,7 +132,7 @@ public partial class admin_order_orderlist : System.Web.UI.Page
         {
             if (dtime_V1.SelectedItem.Text.IndexOf("-") != -1)
             {
-                DataTable dtime1 = comm.select_table("dtime", "dtime_name", "dtime_swxw", dtime_V1.SelectedValue, "dtime_zt=1", "");
+                DataTable dtime1 = DataAccess2.select_table("dtime", "dtime_name", "dtime_swxw", dtime_V1.SelectedValue, "dtime_zt=1", "");
                 foreach (DataRow dtime1r in dtime1.Rows)
                 {
                     xqdd = xqdd + "'" + dtime1r[0].ToString() + "',";

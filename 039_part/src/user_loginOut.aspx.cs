@@ -13,7 +13,7 @@ public partial class user_loginOut : System.Web.UI.Page
     /// </summary>
     protected void Page_Load(object sender, EventArgs e)
     {
-        web w = new web();
+        WebContext w = new WebContext();
         w.cookle_init("username1", null, 0);
     }
 }

@@ -9,7 +9,7 @@ using System.Web.UI.HtmlControls;
 public partial class PasswordChangePage : System.Web.UI.Page
 {
     webbs f = new webbs();
-    CookieHelper fb = new CookieHelper();
+    WebContext fb = new WebContext();
     protected void Page_Load(object sender, EventArgs e)
     {
         if (!IsPostBack)

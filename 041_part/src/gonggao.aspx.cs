@@ -12,11 +12,11 @@ public partial class gonggao : System.Web.UI.Page
             string id = Request["pid"];
             if (string.IsNullOrEmpty(id))
             {
-                dt = comm.select_table(_table.bbsztb, "top 1 *", _bbsztb.bbsb_id, "3", _bbsztb.bbsztb_zt + "=1", "bbsztb_order asc,"+_bbsztb.bbsztb_id+" desc");
+                dt = DataAccess2.select_table(_table.bbsztb, "top 1 *", BbsztbColumns.bbsb_id, "3", BbsztbColumns.bbsztb_zt + "=1", "bbsztb_order asc,"+BbsztbColumns.bbsztb_id+" desc");
             }
             else
             {
-                dt = comm.select_table(_table.bbsztb, _bbsztb.bbsztb_id, id);
+                dt = DataAccess2.select_table(_table.bbsztb, BbsztbColumns.bbsztb_id, id);
             }
             if (dt.Rows.Count > 0)
             {

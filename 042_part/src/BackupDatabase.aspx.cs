@@ -20,7 +20,7 @@ public class admin_BackupDatabase : System.Web.UI.Page, IRequiresSessionState
     protected inc_session Session2;
     protected HtmlForm form2;
 
-    web f = new web();
+    WebContext f = new WebContext();
     public int rowcount;
     protected void Page_Load(object sender, EventArgs e)
     {
@@ -35,7 +35,7 @@ public class admin_BackupDatabase : System.Web.UI.Page, IRequiresSessionState
 
     public void sx() //绑定GRIDVIEW
     {
-        aaa_cpVsmt_idB_IDV1V0.DataSource = comm.select_table("databack");
+        aaa_cpVsmt_idB_IDV1V0.DataSource = DataAccess2.select_table("databack");
         aaa_cpVsmt_idB_IDV1V0.DataBind();
         if (aaa_cpVsmt_idB_IDV1V0.Rows.Count == 0)
         {
@@ -56,7 +56,7 @@ public class admin_BackupDatabase : System.Web.UI.Page, IRequiresSessionState
         if (lb.ID == "lb_sc")
         {
             webbs.file_delete(lb.CommandArgument);
-            comm.delete_one("databack", lb.CommandName);
+            DataAccess2.delete_one("databack", lb.CommandName);
             sx();
         }
         else if (lb.ID == "lb_xz")

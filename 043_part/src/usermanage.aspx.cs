@@ -11,7 +11,7 @@ using System.Web.UI.HtmlControls;
 
 public partial class admin_ause_usermanage : System.Web.UI.Page
 {
-    web f = new web();
+    WebContext f = new WebContext();
     string tablename = "userb";
     string tablekey = "userb_id";
     string orderby1 = "order by userb_date asc";
@@ -104,7 +104,7 @@ public partial class admin_ause_usermanage : System.Web.UI.Page
     /// </summary>
     protected void sx()
     {
-        DataTable dt = comm.select_table(tablename, "", "", hfsql_ts.Value);
+        DataTable dt = DataAccess2.select_table(tablename, "", "", hfsql_ts.Value);
         aaa_cpVsmt_idB_IDV1V0.PageSize = int.Parse(DropDownList1.Text);
         aaa_cpVsmt_idB_IDV1V0.PageIndex = int.Parse(hfpageidex.Value);
         aaa_cpVsmt_idB_IDV1V0.DataSource = dt;
@@ -226,7 +226,7 @@ public partial class admin_ause_usermanage : System.Web.UI.Page
         {
             ids[j] = sqlnum(ids[j]);
         }
-        DataTable dt = comm.select_table(tablename, "", "", " and userb_idd1 in(" + string.Join(",", ids) + ")");
+        DataTable dt = DataAccess2.select_table(tablename, "", "", " and userb_idd1 in(" + string.Join(",", ids) + ")");
         string st = "";
         for (int i = 0; i < dt.Rows.Count; i++)
         {
@@ -307,11 +307,11 @@ public partial class admin_ause_usermanage : System.Web.UI.Page
         LinkButton lb = (LinkButton)sender;
         if (lb.ID == "lb_delete")
         {
-            xx.Text = comm.delete_one(tablename, lb.CommandArgument);
+            xx.Text = DataAccess2.delete_one(tablename, lb.CommandArgument);
         }
         else if (lb.ID == "lb_mm")
         {
-            if (comm.update_one(tablename, lb.CommandArgument, "userb_pwd", webbs.md5("123456")).IndexOf("成功") != -1)
+            if (DataAccess2.update_one(tablename, lb.CommandArgument, "userb_pwd", webbs.md5("123456")).IndexOf("成功") != -1)
             {
                 xx.Text = webbs.ShowWindow_noback("密码修改成功，密码为：123456");
 
@@ -321,12 +321,12 @@ public partial class admin_ause_usermanage : System.Web.UI.Page
         {
             if (lb.CommandName == "False")
             {
-                xx.Text = comm.update_one(tablename, lb.CommandArgument, "userb_zt", "1");
+                xx.Text = DataAccess2.update_one(tablename, lb.CommandArgument, "userb_zt", "1");
                 xx.Text = lb.CommandName;
             }
             else
             {
-                xx.Text = comm.update_one(tablename, lb.CommandArgument, "userb_zt", "0");
+                xx.Text = DataAccess2.update_one(tablename, lb.CommandArgument, "userb_zt", "0");
                 xx.Text = lb.CommandName;
             }
         }

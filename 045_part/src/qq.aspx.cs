@@ -13,7 +13,7 @@ public partial class QqListPage : System.Web.UI.Page
     public string qqtext = "";
     protected void Page_Load(object sender, EventArgs e)
     {
-        qqlist = Application[_table.xtxxb + "7" + _xtxxb.xtxxb_text].ToString();
+        qqlist = Application[_table.xtxxb + "7" + SystemInfoColumns.xtxxb_text].ToString();
         // Without "|", qqtext stays empty and qqlist keeps its commas.
         if (qqlist.IndexOf("|") != -1)
         {

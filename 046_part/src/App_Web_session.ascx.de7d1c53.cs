@@ -7,14 +7,13 @@ using System.Web.UI;
 using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
-using XmlConnect;
 
-public class inc_session : System.Web.UI.UserControl 
+public partial class inc_session : System.Web.UI.UserControl 
 {
 
     private string flag = "001";
 
-    private web f = new web();
+    private WebContext f = new WebContext();
 
     protected void Page_Load(object sender, EventArgs e)
     {
@@ -55,6 +54,10 @@ public class inc_session : System.Web.UI.UserControl
 
     public string Flag
     {
+        get
+        {
+            return flag;
+        }
         set
         {
             flag = value;

@@ -571,7 +571,7 @@ public partial class admin_xxkgadmin : global::System.Web.UI.Page {
     /// </summary>
     private string tablename = "xxkgb";
     
-    private web f = new web();
+    private WebContext f = new WebContext();
     
     protected void Page_Load(object sender, EventArgs e) {
         // Label text is kept in view state, so it is cleared on every request. Otherwise a message

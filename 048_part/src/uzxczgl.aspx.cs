@@ -5,12 +5,11 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
-using fentaniaCMS.webassembly;
 
 public partial class admin_ause_uzxczgl : System.Web.UI.Page
 {
     public int row;
-    private web f = new web();
+    private WebContext f = new WebContext();
     protected void Page_Load(object sender, EventArgs e)
     {
      
@@ -102,11 +101,11 @@ public partial class admin_ause_uzxczgl : System.Web.UI.Page
         {
             if (bt.Text == "停用")
             {
-                xx.Text = f.buczb_ty(bt.CommandArgument);
+                xx.Text = f.DisableUczb(bt.CommandArgument);
             }
             else
             {
-                xx.Text = f.buczb_qy(bt.CommandArgument);
+                xx.Text = f.EnableUczb(bt.CommandArgument);
             }
         }
         Response.Redirect(url() + "&page=" + Request["page"]);

@@ -6,7 +6,7 @@ using System.Web.UI.WebControls;
 
 public partial class dingcan : System.Web.UI.MasterPage
 {
-    web f=new web();
+    WebContext f = new WebContext();
     public int rowcount;
     protected void Page_Load(object sender, EventArgs e)
     {
@@ -15,7 +15,7 @@ public partial class dingcan : System.Web.UI.MasterPage
         {
             userb_id.Text = f.cookle_select("username1");
 
-            userb_jf.Text = comm.select_one(_table.userb, _userb.userb_jf, userb_id.Text);
+            userb_jf.Text = DataAccess2.select_one(_table.userb, _userb.userb_jf, userb_id.Text);
             table1.Visible = false;
             table2.Visible = true;
         }
@@ -53,14 +53,14 @@ public partial class dingcan : System.Web.UI.MasterPage
         //公告
         if (div_gonggao.Visible)
         {
-            rp_gonggao.DataSource = comm.select_table(_table.bbsztb, "top 5 *", _bbsztb.bbsb_id, "3", _bbsztb.bbsztb_zt + "=1", "bbsztb_order asc,bbsztb_id desc");
+            rp_gonggao.DataSource = DataAccess2.select_table(_table.bbsztb, "top 5 *", BbsztbColumns.bbsb_id, "3", BbsztbColumns.bbsztb_zt + "=1", "bbsztb_order asc,bbsztb_id desc");
             rp_gonggao.DataBind();
         }
 
         //帮助
         if (div_help.Visible)
         {
-            rp_help.DataSource = comm.select_table(_table.bbsztb, "top 5 *", _bbsztb.bbsb_id, "2", _bbsztb.bbsztb_zt + "=1", "bbsztb_order asc,bbsztb_id desc");
+            rp_help.DataSource = DataAccess2.select_table(_table.bbsztb, "top 5 *", BbsztbColumns.bbsb_id, "2", BbsztbColumns.bbsztb_zt + "=1", "bbsztb_order asc,bbsztb_id desc");
             rp_help.DataBind();
         }
 
@@ -68,12 +68,12 @@ public partial class dingcan : System.Web.UI.MasterPage
         //用户积分排行
         if (div_userRank.Visible)
         {
-            rp_userb_jf.DataSource = comm.select_table(_table.userb, "top 10 *", "", "", "", _userb.userb_jf + " desc ");
+            rp_userb_jf.DataSource = DataAccess2.select_table(_table.userb, "top 10 *", "", "", "", _userb.userb_jf + " desc ");
             rp_userb_jf.DataBind();
         }
 
         //顶部滚动公告
-        lt_gonggao.Text=f.qshowgonggao();
+        lt_gonggao.Text=f.BuildAnnouncementLinks();
     }
 
 

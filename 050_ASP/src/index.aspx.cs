@@ -8,7 +8,7 @@ public class index : Page, System.Web.SessionState.IRequiresSessionState
     protected Repeater rp1;
     protected Repeater rp_veg;
     public int col;
-    private web webHelper = new web();
+    private WebContext webHelper = new WebContext();
 
     protected void Page_Load(object sender, EventArgs e)
     {
@@ -19,11 +19,11 @@ public class index : Page, System.Web.SessionState.IRequiresSessionState
             // Daily data is refreshed at most once per calendar day. Only the date parts are
             // compared, so the first request after midnight triggers webHelper.dateupdate() and
             // later requests that day skip it.
-            if (now.Date != Convert.ToDateTime(comm.select_one("date", "date_name", "1")).Date)
+            if (now.Date != Convert.ToDateTime(DataAccess2.select_one("date", "date_name", "1")).Date)
             {
                 webHelper.dateupdate();
             }
-            stores = comm.select_table("store", "*", "store_zt", "1", "", "");
+            stores = DataAccess2.select_table("store", "*", "store_zt", "1", "", "");
             rp1.DataSource = stores;
             rp1.DataBind();
             if (stores.Rows.Count == 1)
@@ -32,7 +32,7 @@ public class index : Page, System.Web.SessionState.IRequiresSessionState
                 // the request here, so the dish query below never runs.
                 Response.Redirect("dingcan.aspx?id=" + stores.Rows[0][_store.store_id].ToString());
             }
-            rp_veg.DataSource = comm.select_table("veg", "top 8 veg_name,veg_picurl,veg_id,veg_price", "veg_sj", "1", "", "veg_hit desc,veg_order asc");
+            rp_veg.DataSource = DataAccess2.select_table("veg", "top 8 veg_name,veg_picurl,veg_id,veg_price", "veg_sj", "1", "", "veg_hit desc,veg_order asc");
             rp_veg.DataBind();
         }
     }

@@ -6,7 +6,7 @@ using System.Web.UI.HtmlControls;
 
 public partial class limit : System.Web.UI.UserControl
 {
-    private web f = new web();
+    private WebContext f = new WebContext();
     private string fl;
     protected void Page_Load(object sender, EventArgs e)
     {

@@ -12,7 +12,7 @@ public partial class admin_Product_productupdate : System.Web.UI.Page
     private string tablekey = "veg_id";
     private string keyvalue = string.Empty;
     private string page = "productmanage.aspx"; //页面返回刷新问题
-    private web f = new web();
+    private WebContext f = new WebContext();
     protected void Page_Load(object sender, EventArgs e)
     {
         Session1.Flag = "003";
@@ -64,7 +64,7 @@ public partial class admin_Product_productupdate : System.Web.UI.Page
         else
         {
             // Duplicates are only checked on add, since the number can't change on edit.
-            if (comm.select_bool(tablename, tablekey, veg_idV0.Text, ""))
+            if (DataAccess2.select_bool(tablename, tablekey, veg_idV0.Text, ""))
             {
                 Response.Write(webbs.ShowWindow("该产品编号已经存在！"));
                 return;

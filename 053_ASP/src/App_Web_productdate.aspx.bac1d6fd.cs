@@ -32,7 +32,7 @@ public class admin_Product_productdate : System.Web.UI.Page
 
     public string sql = "";
     public string sql1 = "";
-    web f = new web();
+    WebContext f = new WebContext();
 
     string tablename = "date";
     string tablekey = "date_id";
@@ -51,7 +51,7 @@ public class admin_Product_productdate : System.Web.UI.Page
             sx();
             sx1();
 
-            lb_text.Text = comm.select_one(_table.dtime1, "dtime1_order", "0");
+            lb_text.Text = DataAccess2.select_one(_table.dtime1, "dtime1_order", "0");
 
             int order = 0;
             int.TryParse(lb_text.Text, out order);
@@ -59,8 +59,8 @@ public class admin_Product_productdate : System.Web.UI.Page
             // are then written to the records keyed 0 and 1.
             if (order==0)
             {
-                comm.update_one(_table.dtime1, "0", "dtime1_order", "14");
-                comm.update_one(_table.dtime1, "1", "dtime1_order", "50");
+                DataAccess2.update_one(_table.dtime1, "0", "dtime1_order", "14");
+                DataAccess2.update_one(_table.dtime1, "1", "dtime1_order", "50");
                 lb_text.Text = "14";
             }
             else
@@ -77,7 +77,7 @@ public class admin_Product_productdate : System.Web.UI.Page
     /// </summary>
     protected void sx()
     {
-        aaa_cpVsmt_idB_IDV1V0.DataSource = comm.select_table(tablename);
+        aaa_cpVsmt_idB_IDV1V0.DataSource = DataAccess2.select_table(tablename);
         aaa_cpVsmt_idB_IDV1V0.DataBind();
     }
 
@@ -86,11 +86,11 @@ public class admin_Product_productdate : System.Web.UI.Page
     /// </summary>
     protected void sx1()
     {
-        gvtime1.DataSource = comm.select_table(tablename1, "*", "dtime_swxw", "0", "", _dtime.dtime_name + " asc");
+        gvtime1.DataSource = DataAccess2.select_table(tablename1, "*", "dtime_swxw", "0", "", _dtime.dtime_name + " asc");
         gvtime1.DataBind();
 
       
-        gvtime2.DataSource = comm.select_table(tablename1, "*", "dtime_swxw", "1", "", _dtime.dtime_name + " asc");
+        gvtime2.DataSource = DataAccess2.select_table(tablename1, "*", "dtime_swxw", "1", "", _dtime.dtime_name + " asc");
         gvtime2.DataBind();
     }
 
@@ -120,11 +120,11 @@ public class admin_Product_productdate : System.Web.UI.Page
             // veg_sj returns. Text containing 开通 opens the item and anything else closes it.
             if (bt.Text.IndexOf("开通") != -1)
             {
-                comm.update_one(tablename, bt.CommandName, "date_zt", "1");
+                DataAccess2.update_one(tablename, bt.CommandName, "date_zt", "1");
             }
             else
             {
-                comm.update_one(tablename, bt.CommandName, "date_zt", "0");
+                DataAccess2.update_one(tablename, bt.CommandName, "date_zt", "0");
             }
             sx();
         }
@@ -132,11 +132,11 @@ public class admin_Product_productdate : System.Web.UI.Page
         {
             if (bt.Text.IndexOf("开通") != -1)
             {
-                comm.update_one(tablename1, bt.CommandName, "dtime_zt", "1");
+                DataAccess2.update_one(tablename1, bt.CommandName, "dtime_zt", "1");
             }
             else
             {
-                comm.update_one(tablename1, bt.CommandName, "dtime_zt", "0");
+                DataAccess2.update_one(tablename1, bt.CommandName, "dtime_zt", "0");
             }
             sx1();
         }
@@ -150,7 +150,7 @@ public class admin_Product_productdate : System.Web.UI.Page
         LinkButton cz = (LinkButton)sender;
 
         // Deletion always targets the time slot table, but both grids are rebound.
-        xx.Text = comm.delete_one(tablename1, cz.CommandName);
+        xx.Text = DataAccess2.delete_one(tablename1, cz.CommandName);
         sx();
         sx1();
     }
@@ -185,7 +185,7 @@ public class admin_Product_productdate : System.Web.UI.Page
     /// </summary>
     protected void tj_Click(object sender, EventArgs e)
     {
-        dtime_swxwV2.Text = f.swxw(lb_text.Text, dtime_nameV0.Text).ToString();
+        dtime_swxwV2.Text = f.CompareTimeSlot(lb_text.Text, dtime_nameV0.Text).ToString();
         // A result of "2" from swxw means the format check failed, so the method returns before
         // the duplicate check or any insert.
         if (dtime_swxwV2.Text == "2")
@@ -194,7 +194,7 @@ public class admin_Product_productdate : System.Web.UI.Page
             return;
         }
       
-        if (comm.select_bool(tablename1, "dtime_name", dtime_nameV0.Text, ""))
+        if (DataAccess2.select_bool(tablename1, "dtime_name", dtime_nameV0.Text, ""))
         {
             xx.Text = webbs.ShowWindow("该信息已经存在！");
         }

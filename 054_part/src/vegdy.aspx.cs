@@ -7,7 +7,7 @@ using System.Web.UI.WebControls;
 
     public partial class admin_order_vegdy : System.Web.UI.Page
     {
-        web f = new web();//引用自定义的类，用于对系统类操作
+        WebContext f = new WebContext();//引用自定义的类，用于对系统类操作
         public int row;
         protected void Page_Load(object sender, EventArgs e)
         {
@@ -32,7 +32,7 @@ using System.Web.UI.WebControls;
         /// </summary>
         public void sx()
         {
-            rp.DataSource = f.veg_dt(Request["tj"]);
+            rp.DataSource = f.GetVegTable(Request["tj"]);
             rp.DataBind();
         }
         protected void daying_Click(object sender, EventArgs e)

@@ -25,10 +25,10 @@ public partial class pay_way : System.Web.UI.Page
     public void pay()
     {
         string id = Request["orderid"];
-        string WIDseller_email = Application[_table.xxkgb + "6" + _xxkgb.xxkgb_sz].ToString();
-        string WIDout_trade_no = comm.select_one(_table.bbstzb, _bbstzb.bbstzb_text, id);//bbstzb_text 订单总金额
-        string WIDseller_account_name = Application[_table.xxkgb + "6" + _xxkgb.xxkgb_name].ToString();
-        string WIDseller_address = Application[_table.xxkgb + "6" + _xxkgb.xxkgb_text].ToString();
+        string WIDseller_email = Application[_table.xxkgb + "6" + SystemSwitchColumns.xxkgb_sz].ToString();
+        string WIDout_trade_no = DataAccess2.select_one(_table.bbstzb, BbstzbColumns.bbstzb_text, id);//bbstzb_text 订单总金额
+        string WIDseller_account_name = Application[_table.xxkgb + "6" + SystemSwitchColumns.xxkgb_name].ToString();
+        string WIDseller_address = Application[_table.xxkgb + "6" + SystemSwitchColumns.xxkgb_text].ToString();
 
 
         string gateway = T_gateway.Text;                  //支付网关

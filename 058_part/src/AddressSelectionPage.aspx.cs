@@ -9,7 +9,7 @@ using System.Data.SqlClient;
 
 public partial class AddressSelectionPage : System.Web.UI.Page
 {
-    WebDataAccess f = new WebDataAccess();
+    WebContext f = new WebContext();
     protected void Page_Load(object sender, EventArgs e)
     {
         // Cleared on every request so script written on an earlier postback does not run again.

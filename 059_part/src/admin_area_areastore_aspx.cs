@@ -9,7 +9,7 @@ using System.Data.OleDb;
 
 public partial class admin_area_areastore : System.Web.UI.Page
 {
-    web f = new web();
+    WebContext f = new WebContext();
     public string sql = "";
     private string tablename = "store";
     public string str;
@@ -28,7 +28,7 @@ public partial class admin_area_areastore : System.Web.UI.Page
     }
     protected void sx()
     {
-        aaa_cpVsmt_idB_IDV1V0.DataSource = comm.select_table(tablename);
+        aaa_cpVsmt_idB_IDV1V0.DataSource = DataAccess2.select_table(tablename);
         aaa_cpVsmt_idB_IDV1V0.DataBind();
     }
     protected void aaa_linksBVaaa_linksB_IDV1V0_DataBound(object sender, EventArgs e)
@@ -56,16 +56,16 @@ public partial class admin_area_areastore : System.Web.UI.Page
                 return;
             }
             // A store that still has rows in storeds is refused.
-            if (comm.select_bool("storeds", "store_id", a.CommandName, ""))
+            if (DataAccess2.select_bool("storeds", "store_id", a.CommandName, ""))
             {
                 Response.Write(webbs.ShowWindow("请先删除该分店的所有大厦,再删除该分店！"));
                 return;
             }
             // Sales rows in both sales tables are removed before the store row, and only after the
             // two refusals above, so no sales remain for a deleted store.
-            comm.delete(_table.vegsell, _vegsell.store_id, a.CommandName);
-            comm.delete("vegsell1", _vegsell.store_id, a.CommandName);
-            comm.delete_one(tablename, a.CommandName);
+            DataAccess2.delete(_table.vegsell, _vegsell.store_id, a.CommandName);
+            DataAccess2.delete("vegsell1", _vegsell.store_id, a.CommandName);
+            DataAccess2.delete_one(tablename, a.CommandName);
         }
         else if (a.ID == "kg")
         {
@@ -73,12 +73,12 @@ public partial class admin_area_areastore : System.Web.UI.Page
             // means open it (store_zt 1) and any other text closes it.
             if (a.Text.IndexOf("开通") != -1)
             {
-                comm.update_one(tablename, a.CommandName, "store_zt", "1");
+                DataAccess2.update_one(tablename, a.CommandName, "store_zt", "1");
 
             }
             else
             {
-                comm.update_one(tablename, a.CommandName, "store_zt", "0");
+                DataAccess2.update_one(tablename, a.CommandName, "store_zt", "0");
             }
         }
         sx();

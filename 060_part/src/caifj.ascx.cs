@@ -37,7 +37,7 @@ public class caifj : System.Web.UI.UserControl
     {
         if (!IsPostBack)
         {
-            web dao = new web();
+            WebContext dao = new WebContext();
             // The control must sit exactly four levels below a Panel. If that Panel is disabled,
             // the lookup is skipped and able keeps its default "1".
             Panel p = (Panel)Parent.Parent.Parent.Parent;
@@ -54,7 +54,7 @@ public class caifj : System.Web.UI.UserControl
                 return;
             }
             // A blank result means sold out for this store, date and slot.
-            select = dao.bqvegfj(this.store_id, this.date, id,time, vegptz_id);
+            select = dao.BuildVegOptionsHtml(this.store_id, this.date, id,time, vegptz_id);
             if (select.Trim() != "")
             {
                 xx.Text = select;

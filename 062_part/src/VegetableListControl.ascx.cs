@@ -26,7 +26,7 @@ public class VegetableListControl : System.Web.UI.UserControl
         // Rows are bound and the disabled state applied only on first load.
         if (!IsPostBack)
         {
-            VegetableRepeater.DataSource = comm.select_table(tablename, wkey, VegetableId);
+            VegetableRepeater.DataSource = DataAccess2.select_table(tablename, wkey, VegetableId);
             VegetableRepeater.DataBind();
 
             // The parent must be the surrounding Panel itself; any other direct parent makes this

@@ -139,9 +139,9 @@ public class VegetableListView : VegetableListControl
         return literal;
     }
 
-    private VegetableDetailView BuildDetail()
+    private caifj BuildDetail()
     {
-        VegetableDetailView detail = new VegetableDetailView();
+        caifj detail = new caifj();
         // The control is created with new rather than loaded, so it has to be attached to the page
         // explicitly.
         detail.InitializeAsUserControl(this.Page);
@@ -152,7 +152,7 @@ public class VegetableListView : VegetableListControl
 
     private void BindDetail(object sender, EventArgs e)
     {
-        VegetableDetailView detail = (VegetableDetailView)sender;
+        caifj detail = (caifj)sender;
         detail.Date = Date;
         detail.Time = Time;
         detail.Store_id = Store_id;

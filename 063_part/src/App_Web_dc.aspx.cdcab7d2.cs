@@ -11,41 +11,13 @@ using System.Data;
 using System.Data.SqlClient; 
 
 
-public class DishOrderPage : System.Web.UI.Page
+public partial class DishOrderPage : System.Web.UI.Page
 {
-    protected HtmlHead Head1;
-    protected Repeater rp_dc;
-    protected Label orderb_idV2;
-    protected Label orderb_nameV2;
-    protected Label orderb_dhV2;
-    protected Label orderb_scdateV2;
-    protected Label userb_idV2;
-    protected Label opaytype_idV2;
-    protected Label dtime_nameV2;
-    protected Label orderb_dateV2;
-    protected Label store_idV2;
-    protected Label orderztb_idV2;
-    protected Label orderb_ipV2;
-    protected Label orderb_dzV2;
-    protected Label orderb_jeV2;
-    protected Label zk;
-    protected Label orderb_zkV2;
-    protected Label zhje;
-    protected Label orderb_zkjeV2;
-    protected Label Label1;
-    protected HtmlGenericControl div1;
-    protected Label userb_zhV2;
-    protected Label xx;
-    protected RadioButtonList opaytypeV16;
-    protected HtmlInputSubmit Submit1;
-    protected HtmlInputSubmit Submit2;
-    protected HtmlForm form1;
-
-    OrderService f = new OrderService();
+    WebContext f = new WebContext();
     DataTable dt = new DataTable();
     protected void Page_Load(object sender, EventArgs e)
     {
-        xx.Text = "";
+        EmptyLabel.Text = "";
         if (!IsPostBack)
         {
             if (Session["uid"] == null || Session["uid"].ToString() != Request["uid"])
@@ -78,15 +50,15 @@ public class DishOrderPage : System.Web.UI.Page
                 orderb_scdateV2.Text = orderb_dateV2.Text + " " + dtime_nameV2.Text;
                 if (!string.IsNullOrEmpty(f.cookle_select("username1")))
                 {
-                    dt = comm.select_table("userb", "userb_id", f.cookle_select("username1"));
+                    dt = DataAccess2.select_table("userb", "userb_id", f.cookle_select("username1"));
                     userb_zhV2.Text = dt.Rows[0]["userb_zh"].ToString();
                     orderb_zkV2.Text = dt.Rows[0]["userb_zk"].ToString();
                 }
 
-                dt = f.dc_dt(Request["veg"], orderb_jeV2);
-                rp_dc.DataSource = dt;
-                rp_dc.DataBind();
-                string yz = f.dc_dt_yz(dt, LabelText(orderb_dateV2), LabelText(dtime_nameV2), LabelText(store_idV2), LabelText(orderb_dzV2), orderb_jeV2.Text);
+                dt = f.GetDcTable(Request["veg"], orderb_jeV2);
+                OrderRepeater.DataSource = dt;
+                OrderRepeater.DataBind();
+                string yz = f.ValidateDc(dt, LabelText(orderb_dateV2), LabelText(dtime_nameV2), LabelText(store_idV2), LabelText(orderb_dzV2), orderb_jeV2.Text);
                 if (yz != "1")
                 {
                     Response.Write(webbs.ShowWindow_noback(yz) + "<script>window.parent.document.getElementById(\"question\").click();</script>");
@@ -98,9 +70,9 @@ public class DishOrderPage : System.Web.UI.Page
 
                 if (orderb_zkV2.Text.Trim() != "1")
                 {
-                    zk.Visible = true;
-                    zk.Text = zk.Text + "<font color=red>" + (Double.Parse(orderb_zkV2.Text) * 10).ToString() + "</font>";
-                    zhje.Visible = true;
+                    DiscountLabel.Visible = true;
+                    DiscountLabel.Text = DiscountLabel.Text + "<font color=red>" + (Double.Parse(orderb_zkV2.Text) * 10).ToString() + "</font>";
+                    DiscountedTotalLabel.Visible = true;
                     orderb_zkjeV2.Visible = true;
                     Label1.Visible = true;
                 }
@@ -118,7 +90,7 @@ public class DishOrderPage : System.Web.UI.Page
         else
         {
             orderb_zkjeV2.Text = (double.Parse(orderb_jeV2.Text) * double.Parse(orderb_zkV2.Text)).ToString();
-            if (f.dc_tijiao(div1, dt, orderb_idV2.Text, LabelText(store_idV2), LabelText(orderb_dateV2), LabelText(dtime_nameV2), "1").IndexOf("失败") != -1)
+            if (f.SubmitDc(OrderDetailsDiv, dt, orderb_idV2.Text, LabelText(store_idV2), LabelText(orderb_dateV2), LabelText(dtime_nameV2), "1").IndexOf("失败") != -1)
             {
                 f.dc_tijiao_false(orderb_idV2.Text, LabelText(orderb_dateV2));
                 Response.Write("<script>window.parent.document.getElementById(\"question\").click();</script>");
@@ -133,7 +105,7 @@ public class DishOrderPage : System.Web.UI.Page
     {
         if (opaytypeV16.SelectedValue == null || opaytypeV16.SelectedValue == string.Empty)
         {
-            xx.Text = webbs.ShowWindow("请您选择付款方式！");
+            EmptyLabel.Text = webbs.ShowWindow("请您选择付款方式！");
         }
         else
         {
@@ -142,19 +114,19 @@ public class DishOrderPage : System.Web.UI.Page
             {
                 if (userb_idV2.Text == "")
                 {
-                    xx.Text = webbs.ShowWindow("用餐币结帐请先登陆！"); 
+                    EmptyLabel.Text = webbs.ShowWindow("用餐币结帐请先登陆！"); 
                     return;
                 }
 
                 if (Convert.ToDouble(userb_zhV2.Text) - Convert.ToDouble(orderb_zkjeV2.Text) < 0)
                 {
-                    xx.Text = webbs.ShowWindow("余额不足！"); 
+                    EmptyLabel.Text = webbs.ShowWindow("余额不足！"); 
                     return;
                 }
             }
             f.bqorderb_queding(orderb_idV2.Text, LabelText(orderb_dateV2), opaytype_idV2.Text);
 
-          xx.Text = "<script>parent.window.location.href='user_dangan.aspx?id=" + HttpUtility.UrlEncode(LabelText(store_idV2)) + "&name=" + HttpUtility.UrlEncode(LabelText(orderb_nameV2)) + "&dh=" + HttpUtility.UrlEncode(LabelText(orderb_dhV2)) + "'</script>";
+          EmptyLabel.Text = "<script>parent.window.location.href='user_dangan.aspx?id=" + HttpUtility.UrlEncode(LabelText(store_idV2)) + "&name=" + HttpUtility.UrlEncode(LabelText(orderb_nameV2)) + "&dh=" + HttpUtility.UrlEncode(LabelText(orderb_dhV2)) + "'</script>";
         }
     }
     protected void Submit2_ServerClick(object sender, EventArgs e)
@@ -162,11 +134,11 @@ public class DishOrderPage : System.Web.UI.Page
         string result = f.bdingdan_zt_update("6", f.bqorderb_bm_select(orderb_idV2.Text, LabelText(orderb_dateV2)), "用户", "1");
         if (result.IndexOf("失败") != -1 || result == "0")
         {
-            xx.Text = webbs.ShowWindow("取消失败,订单状态已改变!", "user_dangan.aspx?id=" + HttpUtility.UrlEncode(LabelText(store_idV2)) + "&name=" + HttpUtility.UrlEncode(LabelText(orderb_nameV2)) + "&dh=" + HttpUtility.UrlEncode(LabelText(orderb_dhV2)));
+            EmptyLabel.Text = webbs.ShowWindow("取消失败,订单状态已改变!", "user_dangan.aspx?id=" + HttpUtility.UrlEncode(LabelText(store_idV2)) + "&name=" + HttpUtility.UrlEncode(LabelText(orderb_nameV2)) + "&dh=" + HttpUtility.UrlEncode(LabelText(orderb_dhV2)));
         }
         else
         {
-            xx.Text = webbs.js_parent_click("question");
+            EmptyLabel.Text = webbs.js_parent_click("question");
         }
     }
 

@@ -47,13 +47,13 @@ public partial class admin_Product_veglei : System.Web.UI.Page
 
     protected void binddata()
     {
-        this.aaa_cpVsmt_idB_IDV1V1.DataSource = comm.select_table("sellclass");
+        this.aaa_cpVsmt_idB_IDV1V1.DataSource = DataAccess2.select_table("sellclass");
         this.aaa_cpVsmt_idB_IDV1V1.DataBind();
     }
 
     protected void sx()
     {
-        this.aaa_cpVsmt_idB_IDV1V0.DataSource = comm.select_table(tablename);
+        this.aaa_cpVsmt_idB_IDV1V0.DataSource = DataAccess2.select_table(tablename);
         this.aaa_cpVsmt_idB_IDV1V0.DataBind();
     }
 
@@ -113,7 +113,7 @@ public partial class admin_Product_veglei : System.Web.UI.Page
 
         if (lkbt.ID == "delete")
         {
-            comm.delete_one(tablename, lkbt.CommandName);
+            DataAccess2.delete_one(tablename, lkbt.CommandName);
         }
         else if (lkbt.ID == "update")
         {
@@ -124,7 +124,7 @@ public partial class admin_Product_veglei : System.Web.UI.Page
         }
         else if (lkbt.ID == "delete0")
         {
-            comm.delete_one("sellclass", lkbt.CommandName);
+            DataAccess2.delete_one("sellclass", lkbt.CommandName);
         }
         else if (lkbt.ID == "update0")
         {

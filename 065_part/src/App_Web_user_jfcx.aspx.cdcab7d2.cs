@@ -39,7 +39,7 @@ public class PointsQueryPage : System.Web.UI.Page, System.Web.SessionState.IRequ
     protected void Page_Load(object sender, System.EventArgs e) {
         // Runs only on first load, so postbacks skip both the login check and the lookup.
         if (!IsPostBack) {
-            web site = new web();
+            WebContext site = new WebContext();
             // The login check runs before the cookie lookup.
             webbs.bqdangan_dlyz();
             // The panel's ID is set to "userbV1" before the panel is passed on, so select_init

@@ -22,11 +22,11 @@ public partial class zhinan : System.Web.UI.Page
             {
                 // A missing or non-numeric pid falls back to the lowest-order row with zt=1; among
                 // equal orders, the highest id wins.
-                dt = comm.select_table(_table.bbsztb, "top 1 *", _bbsztb.bbsb_id, "2", _bbsztb.bbsztb_zt + "=1", "bbsztb_order asc," + _bbsztb.bbsztb_id + " desc");
+                dt = DataAccess2.select_table(_table.bbsztb, "top 1 *", BbsztbColumns.bbsb_id, "2", BbsztbColumns.bbsztb_zt + "=1", "bbsztb_order asc," + BbsztbColumns.bbsztb_id + " desc");
             }
             else
             {
-                dt = comm.select_table(_table.bbsztb, _bbsztb.bbsztb_id, id.ToString());
+                dt = DataAccess2.select_table(_table.bbsztb, BbsztbColumns.bbsztb_id, id.ToString());
             }
 
             // An unknown id returns no rows, which leaves the labels empty.

@@ -99,11 +99,9 @@ namespace ASP {
     using System.Web.Security;
     using System.Web.SessionState;
     using System.Web.UI;
-    using System.Web.UI.DataVisualization.Charting;
     using System.Web.UI.HtmlControls;
     using System.Web.UI.WebControls;
     using System.Web.UI.WebControls.WebParts;
-    using System.Web.UI.WebControls.Expressions;
     using ASP;
     
     
@@ -354,7 +352,6 @@ namespace __ASP {
     using System.Web.Security;
     using System.Web.SessionState;
     using System.Web.UI;
-    using System.Web.UI.DataVisualization.Charting;
     using System.Web.UI.HtmlControls;
     using System.Web.UI.WebControls;
     using System.Web.UI.WebControls.WebParts;

@@ -108,9 +108,9 @@ namespace ASP {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private DeliveryAddressControl __BuildControl__control9() {
-            DeliveryAddressControl @__ctrl;
-            @__ctrl = new DeliveryAddressControl();
+        private StoredsListControl __BuildControl__control9() {
+            StoredsListControl @__ctrl;
+            @__ctrl = new StoredsListControl();
             System.Web.UI.Control __parser = ((System.Web.UI.Control)(@__ctrl));
             @__ctrl.InitializeAsUserControl(this.Page);
             __parser.ID = "Dz1";
@@ -125,7 +125,7 @@ namespace ASP {
             @__ctrl1 = this.__BuildControl__control8();
             System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
             __parser.AddParsedSubObject(@__ctrl1);
-            DeliveryAddressControl @__ctrl2;
+            StoredsListControl @__ctrl2;
             @__ctrl2 = this.__BuildControl__control9();
             __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
             __parser.AddParsedSubObject(@__ctrl2);

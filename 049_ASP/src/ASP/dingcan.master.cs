@@ -755,7 +755,7 @@ namespace ASP {
             target.SetDataBoundString(1, System.Convert.ToString(this.Eval("bbsztb_name"), System.Globalization.CultureInfo.CurrentCulture));
             // Eval applies the format, giving a two-digit year, month and day joined by dashes.
             // Convert.ToString only passes the resulting string through.
-            target.SetDataBoundString(2, System.Convert.ToString(this.Eval(_bbsztb.bbsztb_date,"{0:yy-MM-dd}"), System.Globalization.CultureInfo.CurrentCulture));
+            target.SetDataBoundString(2, System.Convert.ToString(this.Eval(BbsztbColumns.bbsztb_date,"{0:yy-MM-dd}"), System.Globalization.CultureInfo.CurrentCulture));
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -1,1 +1,0 @@
-<%@ Page Language="C#" AutoEventWireup="true" CodeFile="sc.aspx.cs" Inherits="SessionUidPage" %>

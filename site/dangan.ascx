@@ -1,0 +1,1 @@
+<%-- marker: precompiled as in bin/*.compiled --%>

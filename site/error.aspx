@@ -1,0 +1,14 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="error" %>
+
+<!DOCTYPE html PUBLIC "-//W3C//DTD XHTML 1.0 Transitional//EN" "http://www.w3.org/TR/xhtml1/DTD/xhtml1-transitional.dtd">
+
+<html xmlns="http://www.w3.org/1999/xhtml">
+<head runat="server"><title>无标题页</title></head>
+<body>
+    <form id="form1" runat="server">
+    <div id="div_text" runat="server" style=" color:Red; font-size:14px;">
+    出错了！
+    </div>
+    </form>
+</body>
+</html>

@@ -1,0 +1,13 @@
+<%@ Page Language="C#"  MasterPageFile="~/dingcan.master" AutoEventWireup="true" Inherits="zhinan" %>
+
+
+<asp:Content ID="Content1" ContentPlaceHolderID="ContentPlaceHolder1" Runat="Server">
+<div id="div_help" runat="server" class="center">
+<div class="youhui"><div class="title1"><div class="title-t" ><h1>订餐指南</h1></div></div></div>
+<div class="center_text">
+ <div class="center_title"><asp:Label ID="bbsztb_nameV2" runat="server"></asp:Label></div> 
+ <div class="center_date"><asp:Label ID="bbsztb_dateV2" runat="server"></asp:Label></div>
+ <div > <asp:Label ID="bbsztb_textV2" runat="server"></asp:Label></div> 
+</div>
+</div>
+</asp:Content>
