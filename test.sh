@@ -1,0 +1,20 @@
+#!/usr/bin/env bash
+# Builds everything, starts the site on a fresh database (start.sh, data in var/test) and runs the
+# HTTP tests in tests/ against it; prints "N passed, N failed" last.
+set -uo pipefail
+cd "$(dirname "$0")"
+bash build.sh || exit 1
+export DATA=var/test PORT=${PORT:-8080} SMTP_PORT=${SMTP_PORT:-2525}
+rm -rf "$DATA"; mkdir -p "$DATA"
+NO_BUILD=1 setsid bash start.sh > "$DATA/start.log" 2>&1 &
+starter=$!
+for _ in $(seq 120); do
+  curl -s -o /dev/null "http://127.0.0.1:$PORT/error.aspx" && break
+  sleep 2
+done
+SITE_URL="http://127.0.0.1:$PORT" MAIL_LOG="$DATA/mail.log" python3 -m pytest -q -p no:cacheprovider tests | tee "$DATA/pytest.log"
+status=${PIPESTATUS[0]}
+kill -- -"$starter" 2>/dev/null
+passed=$(tail -1 "$DATA/pytest.log" | grep -oE "[0-9]+ passed" | grep -oE "[0-9]+"); failed=$(tail -1 "$DATA/pytest.log" | grep -oE "[0-9]+ (failed|errors?)" | awk '{s+=$1} END {print s+0}')
+echo "${passed:-0} passed, ${failed:-0} failed"
+exit $status
