@@ -7,7 +7,7 @@
 
 -- the three orderable days (WebContext.dateupdate rewrites them each new day)
 INSERT INTO date (date_id, date_name, date_text, date_zt, date_order)
-VALUES (1, convert(varchar(10), getdate(), 120),
+VALUES (1, dateadd(day, 0, convert(varchar(10), getdate(), 120)),
         N'今天(' + convert(varchar(10), getdate(), 120) + N')', 1, 1)
 INSERT INTO date (date_id, date_name, date_text, date_zt, date_order)
 VALUES (2, dateadd(day, 1, convert(varchar(10), getdate(), 120)),
