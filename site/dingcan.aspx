@@ -8,8 +8,8 @@
 <div id="div_date" class="title-t" style="width:72%;">
 <asp:Repeater ID="rp_date" runat="server">
 <ItemTemplate>
-<span onclick="setValue('div_date','span',this,'hoverSpan');tb_clear();getKongjian(go('dtime1').value,go('date').value,'dtime')" id='<%#Eval(_date.date_name)%>'>
-  <%#date(Eval(_date.date_name))%></span>
+<span onclick="setValue('div_date','span',this,'hoverSpan');tb_clear();getKongjian(go('dtime1').value,go('date').value,'dtime')" id='<%#Eval(DateColumns.date_name)%>'>
+  <%#date(Eval(DateColumns.date_name))%></span>
 </ItemTemplate>
 </asp:Repeater>
 </div>
@@ -26,7 +26,7 @@
 </div> 
 
 <div class="rank-recommend-T">
-                <ul>
+                <ul id="ul_veglei">
                 <li  class="hoverLi2">
                     
                     <asp:Repeater ID="rp_veglei" runat="server">
@@ -76,8 +76,14 @@
  <div style="width:100%;height:10px;" ></div> 
  
 
-<div class="wd_shezi_table" >
+<div class="wd_shezi_table" id="div_veg">
 </div>
+<div id="div1" style="display:none"><div id="tb_dc"></div></div>
+<div id="pop_div" style="display:none">
+<iframe id="pop_frame" frameborder="0" style="width:640px;height:420px"></iframe>
+<input type="button" id="question" value="关闭" onclick="closePop()" />
+</div>
+<script src="js/dingcan.js" type="text/javascript"></script>
 
  <input type="hidden" id="storeid" value="<%=Server.HtmlEncode(storeid) %>" />
 
