@@ -136,6 +136,10 @@ GO
 -- back office
 INSERT INTO admin (admin_name, admin_pwd, admin_manage, admin_typename, admincl_id, admin_order)
 VALUES ('admin', '21232F297A57A5A743894A0E4A801FC3', '001,002,003,004,005,006,007', N'超级管理员', 1, 1)
+INSERT INTO admin (admin_name, admin_pwd, admin_manage, admin_typename, admincl_id, admin_order)
+VALUES ('editor', '5AEE9DBD2A188839105073571BEE1B1F', '001', N'一般管理员', 2, 2)
+INSERT INTO admin (admin_name, admin_pwd, admin_manage, admin_typename, admincl_id, admin_order)
+VALUES ('clerk', '34776981FA47AA6CF3F2915D11BAE051', '001', N'一般管理员', 2, 3)
 GO
 
 -- settings, read as Application["xxkgb" + row position (by xxkgb_order) + column]:

@@ -79,9 +79,8 @@ public partial class admin_SystemManage_AdminManage : System.Web.UI.Page
                         li.Enabled = false;
                     }
                 }
-                webcomm.select_init(div1, lb.CommandName);
-
-                Button1.CommandName = lb.CommandName;
+                Button1.CommandName = DataAccess2.select_one("admin", "admin_id", "admin_name", lb.CommandArgument, "");
+                webcomm.select_init(div1, Button1.CommandName);
             }
         }
         sx();

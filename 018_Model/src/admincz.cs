@@ -10,8 +10,8 @@ public class admincz
     public bool checklogin(string adminname, string ip, string pwd)
     {
         web1.dateupdate();
-        System.Data.DataTable dt = DataAccess2.select_table(_table.admin,_admin.admin_pwd, pwd, _admin.admin_name, adminname);
-        if (dt.Rows.Count == 0)
+        System.Data.DataTable dt = DataAccess2.select_table(_table.admin, _admin.admin_name, adminname, "");
+        if (dt.Rows.Count == 0 || !pwd.Equals(dt.Rows[0]["admin_pwd"].ToString(), System.StringComparison.OrdinalIgnoreCase))
         {
             return false;
         }

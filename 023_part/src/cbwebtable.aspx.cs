@@ -18,7 +18,7 @@ public partial class cbwebtable : System.Web.UI.Page
     public DataTable dt(string sql)
     {
         // Fill opens and closes this connection itself, since it is passed in closed.
-        SqlConnection con = new SqlConnection("server=.;database=sudiv2;uid=sa;pwd=");
+        SqlConnection con = new SqlConnection(System.Configuration.ConfigurationManager.AppSettings["sql"]);
         SqlDataAdapter sda = new SqlDataAdapter(sql,con);
         DataSet ds=new DataSet();
         sda.Fill(ds);

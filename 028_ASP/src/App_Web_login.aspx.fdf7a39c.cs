@@ -69,7 +69,7 @@ public class login : System.Web.UI.Page, IRequiresSessionState {
 			}
             else
             {
-                    Server.Transfer("index.aspx");
+                    Response.Redirect("index.aspx"); // Mono: cookies just set are not in Request.Cookies, so no Transfer
             }
 
 

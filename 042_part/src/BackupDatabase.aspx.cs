@@ -28,7 +28,7 @@ public class admin_BackupDatabase : System.Web.UI.Page, IRequiresSessionState
         if (!IsPostBack)
         {
              xx.Text = "";
-             TextBox1.Text = Server.MapPath("~/App_Data") + @"\";
+             TextBox1.Text = Server.MapPath("~/App_Data") + System.IO.Path.DirectorySeparatorChar;
              sx();
         }
     }
@@ -45,6 +45,7 @@ public class admin_BackupDatabase : System.Web.UI.Page, IRequiresSessionState
 
     protected void Button1_Click(object sender, EventArgs e)
     {
+        System.IO.Directory.CreateDirectory(TextBox1.Text); // ~/App_Data is not in a fresh checkout
         xx.Text = f.backup_sql(TextBox1.Text);
         sx();
     }

@@ -53,7 +53,7 @@
 <tr style="height:20px;">
 <td >
 
-<asp:LinkButton ID="lb_ok" runat="server" CommandArgument='<%# Eval("bbsztb_id") %>' OnClick="lb_click"><%# Server.HtmlEncode(Convert.ToString(Eval(_bbsztb.bbsztb_name))) %></asp:LinkButton>
+<asp:LinkButton ID="lb_ok" runat="server" CommandArgument='<%# Eval("bbsztb_id") %>' OnClick="lb_click"><%# Server.HtmlEncode(Convert.ToString(Eval(BbsztbColumns.bbsztb_name))) %></asp:LinkButton>
 <td>
 <asp:LinkButton ID="lb_delete" runat="server" OnClientClick="javascript:return(confirm('您确定要删除所选项吗?'))" CommandArgument='<%# Eval("bbsztb_id") %>' OnClick="lb_click">删除</asp:LinkButton>
 </td>

@@ -100,7 +100,8 @@ public class Request : MarshalByRefObject
     public void AddHeader(string name, string value)
     {
         if (name.Equals("Content-Length", StringComparison.OrdinalIgnoreCase)) return;
-        if (name.Equals("Content-Type", StringComparison.OrdinalIgnoreCase)) context.Response.ContentType = value;
+        if (name.Equals("Content-Type", StringComparison.OrdinalIgnoreCase))
+            context.Response.ContentType = value.StartsWith("text/") && value.IndexOf("charset") < 0 ? value + "; charset=utf-8" : value;
         else context.Response.Headers.Add(name, value);
     }
     public void Write(byte[] data, int length) { context.Response.OutputStream.Write(data, 0, length); }

@@ -1,0 +1,4 @@
+public partial class admin_index
+{
+    protected global::inc_session session1;
+}
