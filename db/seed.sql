@@ -133,6 +133,11 @@ INSERT INTO vegsell (store_id, veg_id, vegsell_date, dsw_count, dsw_leftcount, d
 SELECT 51, v.veg_id, d.date_name, 50, 50, 50, 50 FROM veg v, date d
 GO
 
+-- member types (ause/usermanage sets one by name)
+INSERT INTO userlxb (userlxb_name, userlxb_order) VALUES (N'普通会员', 1)
+INSERT INTO userlxb (userlxb_name, userlxb_order) VALUES (N'VIP会员', 2)
+GO
+
 -- back office
 INSERT INTO admin (admin_name, admin_pwd, admin_manage, admin_typename, admincl_id, admin_order)
 VALUES ('admin', '21232F297A57A5A743894A0E4A801FC3', '001,002,003,004,005,006,007', N'超级管理员', 1, 1)

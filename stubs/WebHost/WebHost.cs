@@ -102,7 +102,15 @@ public class Request : MarshalByRefObject
         if (name.Equals("Content-Length", StringComparison.OrdinalIgnoreCase)) return;
         if (name.Equals("Content-Type", StringComparison.OrdinalIgnoreCase))
             context.Response.ContentType = value.StartsWith("text/") && value.IndexOf("charset") < 0 ? value + "; charset=utf-8" : value;
+        else if (name.Equals("Location", StringComparison.OrdinalIgnoreCase)) context.Response.Headers.Add(name, Ascii(value));
         else context.Response.Headers.Add(name, value);
+    }
+    // HttpListener sends no headers at all for a Location holding non-ASCII characters.
+    private static string Ascii(string value)
+    {
+        System.Text.StringBuilder sb = new System.Text.StringBuilder();
+        foreach (byte b in System.Text.Encoding.UTF8.GetBytes(value)) sb.Append(b > 0x20 && b < 0x80 ? ((char)b).ToString() : "%" + b.ToString("X2"));
+        return sb.ToString();
     }
     public void Write(byte[] data, int length) { context.Response.OutputStream.Write(data, 0, length); }
     public void End() { context.Response.Close(); Done.Set(); }
