@@ -35,7 +35,8 @@ public partial class admin_order_uorderlist :Page
             if (Request["key"] != null && Request["key"] != "")
                 key.Text = Request["key"];
    
-        hfsql_ts.Value = " and a.userb_id='" + Request["userb_id"].Trim().Replace("'", "''") + "'";
+            string userfilter = " and a.userb_id='" + Request["userb_id"].Trim().Replace("'", "''") + "'";
+            if (!hfsql_ts.Value.StartsWith(userfilter)) hfsql_ts.Value = userfilter + hfsql_ts.Value;
    
             sx();
         }
@@ -45,11 +46,11 @@ public partial class admin_order_uorderlist :Page
     public string url()
     {
         return Request.CurrentExecutionFilePath +
-        "?tj=" + hfsql_ts.Value +
+        "?tj=" + HttpUtility.UrlEncode(hfsql_ts.Value) +
         "&pagesize=" + pagets.SelectedValue +
-        "&key=" + key.Text +
-        "&userb_id=" + Request["userb_id"] +
-        "&userb_name=" + Request["userb_name"];
+        "&key=" + HttpUtility.UrlEncode(key.Text) +
+        "&userb_id=" + HttpUtility.UrlEncode(Request["userb_id"]) +
+        "&userb_name=" + HttpUtility.UrlEncode(Request["userb_name"]);
     }
 
     private void sx()
@@ -67,7 +68,7 @@ public partial class admin_order_uorderlist :Page
         webbs.rp_sx(f.bhorderlist(hfsql_ts.Value, "orderlsb", "5"),
                     pagesize,
                     itemcount,
-                    int.Parse(pageindex.Text),
+                    webbs.ToInt(Request["page"]),
                     ddl_page,
                     pageindex,
                     pagecount,
@@ -111,12 +112,12 @@ public partial class admin_order_uorderlist :Page
 
         if (storegs_V1.SelectedValue != "") // 对所属公司的判断
         {
-            str_sql = str_sql + "  and (orderb_fdds like '%" + storegs_V1.SelectedValue + "%' or store_id=" + storegs_V1.SelectedValue + ")";
+            str_sql = str_sql + "  and (orderb_fdds like '%" + storegs_V1.SelectedValue + "%' or a.store_id=" + storegs_V1.SelectedValue + ")";
         }
 
         if (orderztbV1.SelectedValue != "")
         {
-            str_sql = str_sql+ "and orderztb_id=" + orderztbV1.SelectedValue ;
+            str_sql = str_sql+ "and a.orderztb_id=" + orderztbV1.SelectedValue ;
         }
 
         if (tb_key.Text != "")
@@ -129,8 +130,8 @@ public partial class admin_order_uorderlist :Page
                 }
                 if (ssql.Trim().Length > 0)
                 {
-                    ssql = ssql.Trim().Substring(0, ssql.Length - 2);
-                    str_sql = str_sql + " and " + ssql;
+                    ssql = ssql.Trim().Substring(0, ssql.Length - 3);
+                    str_sql = str_sql + " and (" + ssql + ")";
                 }
                 
             }
@@ -180,11 +181,11 @@ public partial class admin_order_uorderlist :Page
 
         if (b1.ID == daying.ID)
         {
-            Response.Redirect(url().Replace("orderlist.aspx", "orderdy.aspx")+"&dy=0&id=" + aa);
+            Response.Redirect(url().Replace("uorderlist.aspx", "orderlsdy.aspx")+"&dy=0&id=" + aa);
         }
         else if (b1.ID == daying0.ID)
         {
-            Response.Redirect(url().Replace("orderlist.aspx", "orderdy.aspx") + "&dy=1&id=" + aa);
+            Response.Redirect(url().Replace("uorderlist.aspx", "orderlsdy.aspx") + "&dy=1&id=" + aa);
         }
         
     }

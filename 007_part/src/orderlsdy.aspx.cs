@@ -35,9 +35,7 @@ public partial class admin_order_orderlsdy : System.Web.UI.Page
             }
             else
             {
-                xx.Text = webbs.showwindows_colse("请选择！");
-                xx.Visible = true;
-                // Ends the response so the list and totals are never rendered without ids.
+                Response.Write(webbs.showwindows_colse("请选择！"));
                 Response.End();
             }
             if (Request["key"] != null && Request["key"] != "") {

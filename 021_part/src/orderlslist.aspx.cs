@@ -38,7 +38,7 @@ public partial class admin_order_orderlslist : System.Web.UI.Page
             {
                 key.Text = Request["key"];
             }
-            string tj = tjsql(f.cookle_select("order_lstj"));
+            string tj = string.IsNullOrEmpty(Request["key"]) ? null : tjsql(f.cookle_select("order_lstj"));
             if (!string.IsNullOrEmpty(tj))
             {
                 hfsql_ts.Value = tj;
@@ -52,7 +52,7 @@ public partial class admin_order_orderlslist : System.Web.UI.Page
     }
     public string url()
     {
-        return Request.CurrentExecutionFilePath + "?tj=" + hfsql_ts.Value + "&pagesize=" + pagets.SelectedValue + "&key=" + key.Text;
+        return Request.CurrentExecutionFilePath + "?tj=" + HttpUtility.UrlEncode(hfsql_ts.Value) + "&pagesize=" + pagets.SelectedValue + "&key=" + HttpUtility.UrlEncode(key.Text);
     }
     void sx()
     {

@@ -75,7 +75,7 @@ public partial class admin_order_orderlist : System.Web.UI.Page
     }
     public string url()
     {
-        return Request.CurrentExecutionFilePath + "?tj=" + hfsql_ts.Value + "&pagesize=" + pagets.SelectedItem.Value + "&key=" + key.Text;
+        return Request.CurrentExecutionFilePath + "?tj=" + HttpUtility.UrlEncode(hfsql_ts.Value) + "&pagesize=" + pagets.SelectedItem.Value + "&key=" + HttpUtility.UrlEncode(key.Text);
     }
     private void sx(string sql)
     {

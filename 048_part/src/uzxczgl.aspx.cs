@@ -86,7 +86,7 @@ public partial class admin_ause_uzxczgl : System.Web.UI.Page
         }
         if (uczb_zhV0.Text != "")
         {
-            tj = " and uczb_zh='" + uczb_zhV0.Text.Replace("'", "''") + "'";
+            tj = " and uczb_zh='" + uczb_zhV0.Text.Replace("'", "''") + "'" + tj;
         }
         return tj;
     }

@@ -10,6 +10,7 @@
     <link href="../images/admin.css" rel="stylesheet" type="text/css" />
 </head>
 <body>
+<uc3:session ID="Session1" runat="server" />
     <form id="Form1" name="form1" runat="server">
 
 <table align=center><tr><td>
@@ -82,7 +83,6 @@
           Text="退出预览"  />
      
     <asp:Button ID="daying0" runat="server" onclick="daying0_Click" Text="确定打印"  />
-      <uc3:session ID="Session1" runat="server" />
   </p>
   <asp:Label ID="xx" runat="server" Text="<script>window.print()</script>"></asp:Label>
 </form>
