@@ -27,6 +27,7 @@ public partial class admin_Product_productvegptz : System.Web.UI.Page
 
         if (!IsPostBack)
         {
+            hfpage.Value = Request["page"];
             webbs.dropdown(veg_idV1, "veg", "veg_sj", "1");
             webbs.ddl_select(veg_idV1, Request["id"], Request["name"]);
             veg_idV2.Text = veg_idV1.Text;
@@ -152,7 +153,7 @@ public partial class admin_Product_productvegptz : System.Web.UI.Page
     protected void veg_idV1_SelectedIndexChanged(object sender, EventArgs e)
     {
         // Both values are URL-encoded so that names holding "&" or spaces reach Page_Load intact.
-        Response.Redirect(Request.CurrentExecutionFilePath + "?id=" + HttpUtility.UrlEncode(veg_idV1.Text) + "&name=" + HttpUtility.UrlEncode(veg_idV1.SelectedItem.Text));
+        Response.Redirect(Request.CurrentExecutionFilePath + "?id=" + HttpUtility.UrlEncode(veg_idV1.Text) + "&name=" + HttpUtility.UrlEncode(veg_idV1.SelectedItem.Text) + "&page=" + HttpUtility.UrlEncode(hfpage.Value));
     }
     protected void next_Click(object sender, EventArgs e)
     {

@@ -286,7 +286,7 @@ public class DataAccess
     public static string pro_return1true_one(Hashtable sl)
     {
         SqlCommand comm = conn2().CreateCommand();
-        sqlcomm(sl, comm, "return1true");
+        sqlcomm(sl, comm, "update"); // the procedure writes (p_backupdb adds a databack row): clears ResultCache
         // Holds the procedure's RETURN integer, e.g. "1"; sl must hold only the procedure's
         // parameters.
         SqlParameter i = comm.Parameters.Add("rval", SqlDbType.Int);
@@ -372,6 +372,7 @@ public class DataAccess
             foreach (DictionaryEntry de in sl)
             {
                 st1 = (Hashtable)de.Value;
+                comm.Parameters.Clear();
                 sqlcomm(st1, comm, "update");
                 comm.ExecuteNonQuery();
             }

@@ -483,7 +483,7 @@ public class WebContext
             , "bbsztb_order <= 5", "bbsztb_order asc");
         for (int i = 0; i < dt.Rows.Count; i++)
         {
-            sb.AppendFormat("<a style=\"color:#da0000;padding-right:10px;\" href='gonggao.aspx?id={0}&type=gonggao'>{1}</a> ", dt.Rows[i][BbsztbColumns.bbsztb_id].ToString(), dt.Rows[i][BbsztbColumns.bbsztb_name].ToString());
+            sb.AppendFormat("<a style=\"color:#da0000;padding-right:10px;\" href='gonggao.aspx?id={2}&pid={0}&type=gonggao'>{1}</a> ", dt.Rows[i][BbsztbColumns.bbsztb_id].ToString(), dt.Rows[i][BbsztbColumns.bbsztb_name].ToString(), HttpUtility.UrlEncode(HttpContext.Current.Request["id"]));
              
         }
         

@@ -610,7 +610,7 @@ public class sqlcomm
     {
         string orderb_bm = bqorderb_bm_select(orderb_id, orderb_date);
         bdingdan_zt_update("6", orderb_bm, "", "1", ip);
-        DataAccess2.delete_one("orderb", orderb_bm);
+        DataAccess2.delete("orderb", "orderb_bm", orderb_bm);
     }
     /// <summary>
     /// 查询订单编号
@@ -787,12 +787,12 @@ public class sqlcomm
     public static string bhorderlsb_delete(string orderb_bm, string admin_id)
     {
         Hashtable ht_sql1 = null;
+        string remark = admin_id + "把订单号为：" + DataAccess2.select_one("orderlsb", "orderb_id", "orderb_bm", orderb_bm,"") + "订单删除";
         string sql1 = "delete from orderlsb where orderb_bm=@orderb_bm";
         ht_sql1 = sql_sl(sql1, 2);
         ht_sql1.Add("orderb_bm", orderb_bm);
         DataAccess.Dispatch(ht_sql1);
 
-        string remark = admin_id + "把订单号为：" + DataAccess2.select_one("orderlsb", "orderb_id", "orderb_bm", orderb_bm,"") + "订单删除";
         sql1 = "insert into xtrzb(xtrzb_text)values(@text)";
         ht_sql1 = sql_sl(sql1, 2);
         ht_sql1.Add("text", remark);
@@ -807,7 +807,7 @@ public class sqlcomm
     {
         tj = tj + " group by a.veg_id,b.veg_name ";
         return DataAccess2.select_table2("vegsell", "veg", "veg_id", "  a.veg_id,sum(a.dsw_count) as dsw_count,sum(a.dxw_count)"
-            + " as dxw_count,b.veg_name", tj, "");
+            + " as dxw_count,sum(a.dsw_sellcount) as dsw_sellcount,sum(a.dxw_sellcount) as dxw_sellcount,b.veg_name", tj, "");
     }
     /// <summary>
     /// 获取分时段设置时间锁定状态
@@ -1353,6 +1353,7 @@ public class sqlcomm
         ht = sql_sl(userb_zt, 2);
        
         ht.Add("userb_id", userb_id);
+        ht.Add("uczb_je", uczb_je);
         ht.Add("uczb_admin",admin);
         ht1.Add("2", ht);
         ht1.Add("SQL_COMMVVV", "update_tran");

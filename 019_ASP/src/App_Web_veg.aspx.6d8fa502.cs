@@ -162,7 +162,7 @@ namespace ASP {
         private System.Web.UI.HtmlControls.HtmlTitle @__BuildControl__control3() {
             System.Web.UI.HtmlControls.HtmlTitle @__ctrl;
             @__ctrl = new System.Web.UI.HtmlControls.HtmlTitle();
-            @__ctrl.AddParsedSubObject(new System.Web.UI.LiteralControl(@"基本信息设置"));
+            ((System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(new System.Web.UI.LiteralControl(@"基本信息设置"));
             return @__ctrl;
         }
         
@@ -174,16 +174,16 @@ namespace ASP {
             @__ctrl.ID = "head1";
             System.Web.UI.HtmlControls.HtmlMeta @__ctrl2;
             @__ctrl2 = this.@__BuildControlrf();
-            @__ctrl.AddParsedSubObject(@__ctrl2);
+            ((System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(@__ctrl2);
             System.Web.UI.HtmlControls.HtmlMeta @__ctrl3;
             @__ctrl3 = this.@__BuildControl__control2();
-            @__ctrl.AddParsedSubObject(@__ctrl3);
+            ((System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(@__ctrl3);
             System.Web.UI.HtmlControls.HtmlTitle @__ctrl4;
             @__ctrl4 = this.@__BuildControl__control3();
-            @__ctrl.AddParsedSubObject(@__ctrl4);
+            ((System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(@__ctrl4);
             System.Web.UI.HtmlControls.HtmlLink @__ctrl5;
             @__ctrl5 = this.@__BuildControl__control4();
-            @__ctrl.AddParsedSubObject(@__ctrl5);
+            ((System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(@__ctrl5);
             return @__ctrl;
         }
         
@@ -194,7 +194,7 @@ namespace ASP {
             this.HyperLink1 = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "HyperLink1";
-            @__ctrl.AddParsedSubObject(new System.Web.UI.LiteralControl(@"列表订单"));
+            ((System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(new System.Web.UI.LiteralControl(@"列表订单"));
             return @__ctrl;
         }
         
@@ -205,7 +205,7 @@ namespace ASP {
             this.HyperLink2 = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "HyperLink2";
-            @__ctrl.AddParsedSubObject(new System.Web.UI.LiteralControl(@"列表产品"));
+            ((System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(new System.Web.UI.LiteralControl(@"列表产品"));
             return @__ctrl;
         }
         
@@ -290,57 +290,57 @@ namespace ASP {
             @__ctrl = new System.Web.UI.HtmlControls.HtmlGenericControl("div");
             this.div1 = @__ctrl;
             @__ctrl.ID = "div1";
-            @__ctrl.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+            ((System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(new System.Web.UI.LiteralControl(@"
 <table align=""center"" border=""0"" cellpadding=""3"" cellspacing=""1"" class=""tableborder"" width=""98%"">
     <tr class=""header"">
       <td height=""25"">
           "));
             System.Web.UI.WebControls.HyperLink @__ctrl2;
             @__ctrl2 = this.@__BuildControlHyperLink1();
-            @__ctrl.AddParsedSubObject(@__ctrl2);
-            @__ctrl.AddParsedSubObject(new System.Web.UI.LiteralControl(@"&nbsp;
+            ((System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(@__ctrl2);
+            ((System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(new System.Web.UI.LiteralControl(@"&nbsp;
           "));
             System.Web.UI.WebControls.HyperLink @__ctrl3;
             @__ctrl3 = this.@__BuildControlHyperLink2();
-            @__ctrl.AddParsedSubObject(@__ctrl3);
-            @__ctrl.AddParsedSubObject(new System.Web.UI.LiteralControl(@"列表更新间隔时间
+            ((System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(@__ctrl3);
+            ((System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(new System.Web.UI.LiteralControl(@"列表更新间隔时间
           "));
             System.Web.UI.WebControls.TextBox @__ctrl4;
             @__ctrl4 = this.@__BuildControlxxkgb_sz3();
-            @__ctrl.AddParsedSubObject(@__ctrl4);
-            @__ctrl.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+            ((System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(@__ctrl4);
+            ((System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(new System.Web.UI.LiteralControl(@"
           秒"));
             System.Web.UI.WebControls.Button @__ctrl5;
             @__ctrl5 = this.@__BuildControlButton2();
-            @__ctrl.AddParsedSubObject(@__ctrl5);
-            @__ctrl.AddParsedSubObject(new System.Web.UI.LiteralControl(@"</td>
+            ((System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(@__ctrl5);
+            ((System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(new System.Web.UI.LiteralControl(@"</td>
     </tr>
  <tr class=""header""> <td height=""25"">
               选择日期："));
             System.Web.UI.WebControls.DropDownList @__ctrl6;
             @__ctrl6 = this.@__BuildControldateV1();
-            @__ctrl.AddParsedSubObject(@__ctrl6);
-            @__ctrl.AddParsedSubObject(new System.Web.UI.LiteralControl(@"选择时间：
+            ((System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(@__ctrl6);
+            ((System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(new System.Web.UI.LiteralControl(@"选择时间：
               "));
             System.Web.UI.WebControls.DropDownList @__ctrl7;
             @__ctrl7 = this.@__BuildControldtime_V1();
-            @__ctrl.AddParsedSubObject(@__ctrl7);
-            @__ctrl.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+            ((System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(@__ctrl7);
+            ((System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(new System.Web.UI.LiteralControl(@"
               选择分店："));
             System.Web.UI.WebControls.DropDownList @__ctrl8;
             @__ctrl8 = this.@__BuildControlstoregs_V1();
-            @__ctrl.AddParsedSubObject(@__ctrl8);
-            @__ctrl.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+            ((System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(@__ctrl8);
+            ((System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(new System.Web.UI.LiteralControl(@"
               "));
             System.Web.UI.WebControls.Button @__ctrl9;
             @__ctrl9 = this.@__BuildControlshousuo();
-            @__ctrl.AddParsedSubObject(@__ctrl9);
-            @__ctrl.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+            ((System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(@__ctrl9);
+            ((System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(new System.Web.UI.LiteralControl(@"
               "));
             System.Web.UI.WebControls.HiddenField @__ctrl10;
             @__ctrl10 = this.@__BuildControlhfsql_tj();
-            @__ctrl.AddParsedSubObject(@__ctrl10);
-            @__ctrl.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+            ((System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(@__ctrl10);
+            ((System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(new System.Web.UI.LiteralControl(@"
      </td>
  </tr>
     
@@ -373,7 +373,7 @@ namespace ASP {
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void @__BuildControl__control5(System.Web.UI.Control @__ctrl) {
-            @__ctrl.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+            ((System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(new System.Web.UI.LiteralControl(@"
     <table align=""center"" border=""0"" cellpadding=""3"" cellspacing=""1"" width=""98%"" class=""tableborder"">
         <tr  class=""header""> 
           <td width=""53"">
@@ -447,7 +447,7 @@ namespace ASP {
         private void @__BuildControl__control6(System.Web.UI.Control @__ctrl) {
             System.Web.UI.DataBoundLiteralControl @__ctrl2;
             @__ctrl2 = this.@__BuildControl__control7();
-            @__ctrl.AddParsedSubObject(@__ctrl2);
+            ((System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(@__ctrl2);
             @__ctrl.SetRenderMethodDelegate(new System.Web.UI.RenderMethod(this.@__Render__control6));
         }
         
@@ -460,7 +460,7 @@ namespace ASP {
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void @__BuildControl__control8(System.Web.UI.Control @__ctrl) {
-            @__ctrl.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+            ((System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(new System.Web.UI.LiteralControl(@"
      </table>
     "));
         }
@@ -517,7 +517,7 @@ namespace ASP {
             @__ctrl = new System.Web.UI.HtmlControls.HtmlForm();
             this.form1 = @__ctrl;
             @__ctrl.ID = "form1";
-            @__ctrl.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+            ((System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(new System.Web.UI.LiteralControl(@"
 <table width=""98%"" border=""0"" align=""center"" cellpadding=""3"" cellspacing=""1"">
   <tr>
     <td>
@@ -527,28 +527,28 @@ namespace ASP {
 "));
             System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl2;
             @__ctrl2 = this.@__BuildControldiv1();
-            @__ctrl.AddParsedSubObject(@__ctrl2);
-            @__ctrl.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+            ((System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(@__ctrl2);
+            ((System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(new System.Web.UI.LiteralControl(@"
 <div style=""text-align:center;"">
 
           "));
             System.Web.UI.WebControls.Label @__ctrl3;
             @__ctrl3 = this.@__BuildControlkey();
-            @__ctrl.AddParsedSubObject(@__ctrl3);
-            @__ctrl.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+            ((System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(@__ctrl3);
+            ((System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(new System.Web.UI.LiteralControl(@"
          
           "));
             System.Web.UI.WebControls.Label @__ctrl4;
             @__ctrl4 = this.@__BuildControlxx();
-            @__ctrl.AddParsedSubObject(@__ctrl4);
-            @__ctrl.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+            ((System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(@__ctrl4);
+            ((System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(new System.Web.UI.LiteralControl(@"
          
 </div>
 "));
             System.Web.UI.WebControls.Repeater @__ctrl5;
             @__ctrl5 = this.@__BuildControlrp();
-            @__ctrl.AddParsedSubObject(@__ctrl5);
-            @__ctrl.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+            ((System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(@__ctrl5);
+            ((System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(new System.Web.UI.LiteralControl(@"
         
     
 
@@ -561,18 +561,18 @@ namespace ASP {
     "));
             System.Web.UI.WebControls.Button @__ctrl6;
             @__ctrl6 = this.@__BuildControldaying();
-            @__ctrl.AddParsedSubObject(@__ctrl6);
-            @__ctrl.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+            ((System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(@__ctrl6);
+            ((System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(new System.Web.UI.LiteralControl(@"
     "));
             System.Web.UI.WebControls.Button @__ctrl7;
             @__ctrl7 = this.@__BuildControldaying0();
-            @__ctrl.AddParsedSubObject(@__ctrl7);
-            @__ctrl.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+            ((System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(@__ctrl7);
+            ((System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(new System.Web.UI.LiteralControl(@"
     "));
             admin_inc_session_ascx @__ctrl8;
             @__ctrl8 = this.@__BuildControlSession1();
-            @__ctrl.AddParsedSubObject(@__ctrl8);
-            @__ctrl.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+            ((System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(@__ctrl8);
+            ((System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(new System.Web.UI.LiteralControl(@"
         </div>
    
         
@@ -590,22 +590,22 @@ namespace ASP {
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void @__BuildControlTree(admin_order_veg_aspx @__ctrl) {
             this.InitializeCulture();
-            @__ctrl.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+            ((System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(new System.Web.UI.LiteralControl(@"
 
 
 <html>
 "));
             System.Web.UI.HtmlControls.HtmlHead @__ctrl2;
             @__ctrl2 = this.@__BuildControlhead1();
-            @__ctrl.AddParsedSubObject(@__ctrl2);
-            @__ctrl.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+            ((System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(@__ctrl2);
+            ((System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(new System.Web.UI.LiteralControl(@"
 
 <body>
     "));
             System.Web.UI.HtmlControls.HtmlForm @__ctrl3;
             @__ctrl3 = this.@__BuildControlform1();
-            @__ctrl.AddParsedSubObject(@__ctrl3);
-            @__ctrl.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+            ((System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(@__ctrl3);
+            ((System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(new System.Web.UI.LiteralControl(@"
    
         
     

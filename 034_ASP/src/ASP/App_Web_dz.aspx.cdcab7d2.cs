@@ -119,6 +119,13 @@ namespace ASP {
             return @__ctrl;
         }
 
+        public void __DataBinding__control9(object sender, System.EventArgs e) {
+            StoredsListControl @__ctrl = ((StoredsListControl)(sender));
+            @__ctrl.Storedssx_id = System.Convert.ToString(this.Eval("storedssx_id"), System.Globalization.CultureInfo.CurrentCulture);
+            // Dz1 already ran its Page_Load when the repeater added it, before this binding.
+            @__ctrl.BindStoreds();
+        }
+
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void __BuildControl__control7(System.Web.UI.Control __ctrl) {
             System.Web.UI.DataBoundLiteralControl @__ctrl1;

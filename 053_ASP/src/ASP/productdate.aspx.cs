@@ -1279,7 +1279,7 @@ namespace ASP {
             @__ctrl = ((System.Web.UI.WebControls.LinkButton)(sender));
             global::System.Web.UI.Control @__parameterContainer;
             @__parameterContainer = ((System.Web.UI.Control)(((System.Web.UI.IDataItemContainer)(@__ctrl.BindingContainer))));
-            @__ctrl.CommandName = System.Convert.ToString(this.Eval("dtime_name"), System.Globalization.CultureInfo.CurrentCulture);
+            @__ctrl.CommandName = System.Convert.ToString(this.Eval("dtime_id"), System.Globalization.CultureInfo.CurrentCulture);
             @__ctrl.Text = System.Convert.ToString(veg_sj(this.Eval("dtime_zt")), System.Globalization.CultureInfo.CurrentCulture);
         }
         

@@ -1,0 +1,4 @@
+public partial class about
+{
+    protected global::System.Web.UI.WebControls.Label xx;
+}

@@ -1,0 +1,4 @@
+public partial class error
+{
+    protected global::System.Web.UI.HtmlControls.HtmlGenericControl div_text;
+}

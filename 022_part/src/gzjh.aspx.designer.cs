@@ -1,0 +1,4 @@
+public partial class gzjh
+{
+    protected global::System.Web.UI.WebControls.Label xx;
+}

@@ -1,0 +1,4 @@
+public partial class vegsx
+{
+    protected global::System.Web.UI.HtmlControls.HtmlGenericControl div1;
+}

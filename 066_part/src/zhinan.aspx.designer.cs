@@ -1,0 +1,4 @@
+public partial class zhinan
+{
+    protected global::System.Web.UI.HtmlControls.HtmlGenericControl div_help;
+}
