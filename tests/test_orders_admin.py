@@ -207,7 +207,7 @@ def test_cards_made_filtered_disabled_and_topped_up_with_listed_password(admin, 
     assert "停用" in row(cards(admin, zh=made[0]), made[0])
     password = re.search(r"<td>%s</td>\s*<td>(\d+)</td>" % made[1], cards(admin, zh=made[1])).group(1)
     register(customer)
-    path = "user_zxcz.aspx"
+    path = "user_zxcz.aspx?id=51"
     postback(customer, path, {C + "AccountInput": made[1], C + "PasswordInput": password, C + "TransferButton": "充值"})
     page = cards(admin, zh=made[1])
     assert "已充" in row(page, made[1])  # the listed password is the one that tops up

@@ -882,7 +882,7 @@ public class sqlcomm
         ht.Add("ordermmb_vegid", veg_id);
         ht.Add("ordermmb_date", date);
 
-        return Convert.ToInt32(((DataTable)DataAccess.Dispatch(ht)).Rows[0][0]);
+        return webbs.ToInt(((DataTable)DataAccess.Dispatch(ht)).Rows[0][0]);
     }
     /// <summary>
     /// 获取该菜单所有时间段锁定个数

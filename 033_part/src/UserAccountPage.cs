@@ -76,6 +76,8 @@ public partial class UserAccountPage : System.Web.UI.Page, System.Web.SessionSta
     protected void bt_click(object sender, EventArgs e)
     {
         PaymentPanel.ID = _table.bbstzb + "V1";
+        OrderIdTextBox.ID = "bbstzb_idV0";
+        StatusTextBox.ID = "bbstzb_ztV0";
         DateTime dt = System.DateTime.Now;
         int year = dt.Year * 1000000 - 1000000000;
         int mon = dt.Month * 60000000;

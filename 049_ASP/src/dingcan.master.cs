@@ -49,7 +49,6 @@ public partial class dingcan : System.Web.UI.MasterPage
         a1.HRef = "user_zc.aspx?id=" + gid;
         a_pwd.HRef = "user_wjmm.aspx?id=" + gid;
 
-        div_show();
         //公告
         if (div_gonggao.Visible)
         {
@@ -77,7 +76,11 @@ public partial class dingcan : System.Web.UI.MasterPage
     }
 
 
-    //DIV显示判断
+    //DIV显示判断; moves the boxes before view state loads, so the tree matches on postback
+    protected void Page_Init(object sender, EventArgs e)
+    {
+        div_show();
+    }
     private void div_show()
     {
         string url = Request.Url.ToString().ToLower();

@@ -75,6 +75,6 @@ public partial class admin_Product_productupdate : System.Web.UI.Page
     protected void sz_Click(object sender, EventArgs e)
     {
         Session["IMGSCR"] = fupic;
-        veg_picurlV0.Text = "uppic/" + webbs.wjsc(ref fupic, Server.MapPath("~\\uppic"));
+        veg_picurlV0.Text = "uppic/" + webbs.wjsc(ref fupic, Server.MapPath("~/uppic"));
     }
 }

@@ -6,7 +6,7 @@ using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
 
-public class admin_Product_productdate : System.Web.UI.Page
+public class admin_Product_productdate : System.Web.UI.Page, System.Web.SessionState.IRequiresSessionState
 {
     protected HtmlHead Head1;
     protected GridView aaa_cpVsmt_idB_IDV1V0;
