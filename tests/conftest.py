@@ -1,5 +1,6 @@
 """Shared helpers for the HTTP tests: the started site's address, a browser-like session, and
 WebForms postbacks (hidden fields read back from the page before each post)."""
+import datetime
 import os
 import re
 import html
@@ -61,3 +62,18 @@ def mails():
     """Everything the SMTP server has received so far."""
     with open(MAIL_LOG, encoding="utf-8", errors="replace") as f:
         return f.read()
+
+
+def place_order(session, name, veg="3V_V_V1", dz="科技大厦|8楼", tele="13900000000", date=None, time="12:00", pay=None):
+    """Places an order as the ordering page's script does: a token from sc.aspx, then dc.aspx with
+    the order form (veg: dish ids, then counts, "1VV4V_V_V2VV1" is 2 x dish 1 and 1 x dish 4) for
+    tomorrow unless date ("y/m/d") is given; confirms it when pay is "1" (cash) or "2" (balance).
+    Returns the text of dc.aspx, or of the confirmation's answer."""
+    day = datetime.date.today() + datetime.timedelta(days=1)
+    token = session.get(url("sc.aspx")).text.strip()
+    page = session.get(url("dc.aspx"), params={
+        "uid": token, "storeid": "51", "date": date or "%d/%d/%d" % (day.year, day.month, day.day),
+        "time": time, "name": name, "tele": tele, "dz": dz, "veg": veg})
+    if not pay:
+        return page.text
+    return postback(session, page.url[len(BASE) + 1:], {"opaytypeV16": pay, "Submit1": "确认订餐"}, page=page.text).text

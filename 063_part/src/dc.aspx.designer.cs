@@ -5,7 +5,7 @@ using System.Web.UI;
 using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 
-public partial class DishOrderPage
+public partial class DishOrderPage : System.Web.SessionState.IRequiresSessionState
 {
     private const string RepeaterHeaderMarkup = "";
 
