@@ -517,32 +517,7 @@ GO
 
 -- The sold and remaining counts of vegsell follow the counted ordermmb rows
 -- (ordermmb_zt = 1) of that shop, dish and day, lunch and dinner apart.
-CREATE TRIGGER tr_ordermmb_insert ON ordermmb AFTER INSERT
-AS
-BEGIN
-    UPDATE vegsell SET
-        dsw_sellcount = (SELECT isnull(sum(m.ordermmb_zs), 0) FROM ordermmb m, dtime t
-                         WHERE m.ordermmb_zt = 1 AND m.store_id = vegsell.store_id
-                           AND m.ordermmb_vegid = vegsell.veg_id AND m.ordermmb_date = vegsell.vegsell_date
-                           AND t.dtime_name = m.ordermmb_dtime AND t.dtime_swxw = 0),
-        dxw_sellcount = (SELECT isnull(sum(m.ordermmb_zs), 0) FROM ordermmb m, dtime t
-                         WHERE m.ordermmb_zt = 1 AND m.store_id = vegsell.store_id
-                           AND m.ordermmb_vegid = vegsell.veg_id AND m.ordermmb_date = vegsell.vegsell_date
-                           AND t.dtime_name = m.ordermmb_dtime AND t.dtime_swxw = 1)
-    FROM inserted i
-    WHERE vegsell.store_id = i.store_id AND vegsell.veg_id = i.ordermmb_vegid
-      AND vegsell.vegsell_date = i.ordermmb_date
-
-    UPDATE vegsell SET
-        dsw_leftcount = vegsell.dsw_count - vegsell.dsw_sellcount,
-        dxw_leftcount = vegsell.dxw_count - vegsell.dxw_sellcount
-    FROM inserted i
-    WHERE vegsell.store_id = i.store_id AND vegsell.veg_id = i.ordermmb_vegid
-      AND vegsell.vegsell_date = i.ordermmb_date
-END
-GO
-
-CREATE TRIGGER tr_ordermmb_update ON ordermmb AFTER UPDATE
+CREATE TRIGGER tr_ordermmb_counts ON ordermmb AFTER INSERT, UPDATE
 AS
 BEGIN
     UPDATE vegsell SET

@@ -39,10 +39,16 @@ def postback(session, path, data, page=None, target=None):
     return session.post(url(path), data=form)
 
 
-@pytest.fixture
-def browser():
+def new_browser():
+    """A requests session that Mono takes for a browser (it gives cookies only to known agents)."""
     s = requests.Session()
     s.headers["User-Agent"] = "Mozilla/5.0 (X11; Linux x86_64) Chrome/120.0 Safari/537.36"
+    return s
+
+
+@pytest.fixture
+def browser():
+    s = new_browser()
     yield s
     s.close()
 

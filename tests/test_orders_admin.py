@@ -6,8 +6,7 @@ import re
 import sqlite3
 import uuid
 import pytest
-import requests
-from conftest import url, postback, mails, MAIL_LOG
+from conftest import url, postback, mails, new_browser, MAIL_LOG
 
 C = "ctl00$ContentPlaceHolder1$"
 ORDERS, HISTORY, MEMBERS, CARDS = ("admin/order/orderlist.aspx", "admin/order/orderlsdy.aspx",
@@ -18,8 +17,7 @@ TOMORROW = datetime.date.today() + datetime.timedelta(days=1)
 @pytest.fixture
 def customer():
     """A second browser, apart from the admin's."""
-    s = requests.Session()
-    s.headers["User-Agent"] = "Mozilla/5.0 (X11; Linux x86_64) Chrome/120.0 Safari/537.36"
+    s = new_browser()
     yield s
     s.close()
 
