@@ -76,7 +76,7 @@
           <asp:Label ID="xx" runat="server"></asp:Label>
          
   </div>
-    <uc1:session ID="Session1" runat="server" />
 </form>
+<uc1:session ID="Session1" runat="server" />
     </body>
 </html>

@@ -26,7 +26,7 @@
 <body>
     <form id="form1" runat="server">
     <table><tr><td>
-    <uc1:session ID="Session1" runat="server" /></td>
+    </td>
             </tr>
         </table>
        
@@ -217,6 +217,7 @@
              
         
     </form>
+<uc1:session ID="Session1" runat="server" />
      
 </body>
 </html>

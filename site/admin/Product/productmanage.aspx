@@ -20,7 +20,7 @@
     <asp:HyperLink ID="prev" runat="server">上一页</asp:HyperLink>
     <asp:Label ID="pageinfo" runat="server" />
     <asp:HyperLink ID="next" runat="server">下一页</asp:HyperLink>
-    <uc1:session ID="Session1" runat="server" />
     </form>
+<uc1:session ID="Session1" runat="server" />
 </body>
 </html>

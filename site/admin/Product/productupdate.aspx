@@ -105,7 +105,7 @@
         </div>
     </div>
         <asp:Label ID="xx" runat="server"></asp:Label>
-        <uc1:session ID="Session1" runat="server" />
     </form>
+<uc1:session ID="Session1" runat="server" />
 </body>
 </html>

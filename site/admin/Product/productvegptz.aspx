@@ -39,7 +39,7 @@
     附加组 <asp:CheckBoxList ID="cbl" runat="server" RepeatDirection="Horizontal" />
     <asp:Button ID="tj" runat="server" Text="增加" OnClick="tj_Click" />
     <asp:Label ID="xx" runat="server" />
-    <uc1:session ID="Session1" runat="server" />
     </form>
+<uc1:session ID="Session1" runat="server" />
 </body>
 </html>

@@ -45,7 +45,7 @@
         <asp:Button ID="bt_ok" runat="server" Text="增加" OnClick="tj_Click" />
     </div>
     </td></tr></table>
-    <uc1:session ID="Session1" runat="server" />
     </form>
+<uc1:session ID="Session1" runat="server" />
 </body>
 </html>

@@ -41,7 +41,7 @@
         <FooterTemplate></table></FooterTemplate>
     </asp:Repeater>
     <asp:Label ID="xx" runat="server" />
-    <uc1:session ID="Session1" runat="server" />
     </form>
+<uc1:session ID="Session1" runat="server" />
 </body>
 </html>

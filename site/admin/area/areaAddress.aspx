@@ -46,7 +46,7 @@
     <asp:HiddenField ID="hd_rp1" runat="server" />
     <asp:HiddenField ID="hd_rp2" runat="server" />
     <asp:Label ID="xx" runat="server" />
-    <uc1:session ID="Session1" runat="server" Flag="004" />
     </form>
+<uc1:session ID="Session1" runat="server" Flag="004" />
 </body>
 </html>

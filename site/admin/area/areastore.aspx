@@ -35,7 +35,7 @@
     </div>
     <asp:Button ID="tj" runat="server" Text="增加" OnClick="tj_Click1" />
     <asp:Label ID="xx" runat="server" />
-    <uc1:session ID="Session1" runat="server" />
     </form>
+<uc1:session ID="Session1" runat="server" />
 </body>
 </html>

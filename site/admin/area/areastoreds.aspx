@@ -35,7 +35,7 @@
     <asp:Button ID="tj" runat="server" Text="增加" OnClick="tj_Click1" />
     <asp:HiddenField ID="hfpageidex" runat="server" />
     <asp:Label ID="xx" runat="server" />
-    <uc1:session ID="Session1" runat="server" />
     </form>
+<uc1:session ID="Session1" runat="server" />
 </body>
 </html>

@@ -84,8 +84,8 @@
     <asp:Button ID="daying" Text="打印预览" OnClick="daying_Click"   runat="server" />
     <asp:Button id="daying0" Text="确定打印"    OnClick="daying0_Click"  runat="server" />
     <asp:Label ID="xx" Text=""  runat="server" ></asp:Label>
-    <uc1:session  ID="Session1" runat="server" /> 
         </div>
     </form>
+<uc1:session  ID="Session1" runat="server" />
 </body>
 </html>
