@@ -6,7 +6,7 @@ import re
 import sqlite3
 import uuid
 import pytest
-from conftest import url, postback, mails, new_browser, MAIL_LOG
+from conftest import url, postback, mails, new_browser, place_order, MAIL_LOG
 
 C = "ctl00$ContentPlaceHolder1$"
 ORDERS, HISTORY, MEMBERS, CARDS = ("admin/order/orderlist.aspx", "admin/order/orderlsdy.aspx",
@@ -52,15 +52,7 @@ def order(browser, building="科技大厦", pay=None):
     """Places an order of one dish (13 yuan) for tomorrow noon; confirmed when pay is given.
     Returns the customer name the order is found by."""
     name = "客" + uid()
-    token = browser.get(url("sc.aspx")).text.strip()[:4]
-    path = "dc.aspx?" + "&".join("%s=%s" % kv for kv in (
-        ("uid", token), ("storeid", "51"), ("dz", building + "|8楼"), ("tele", "13900000000"),
-        ("date", "%d/%d/%d" % (TOMORROW.year, TOMORROW.month, TOMORROW.day)), ("name", name),
-        ("time", "12:00"), ("veg", "3V_V_V1")))
-    page = browser.get(url(path)).text
-    assert "13" in page
-    if pay:
-        postback(browser, path, {"opaytypeV16": pay, "Submit1": "确认订餐"}, page=page)
+    assert "13" in place_order(browser, name, dz=building + "|8楼", pay=pay)
     return name
 
 
