@@ -47,7 +47,7 @@ GO
 -- the shop; store_qq is only shown (the value "1" would switch on SMS notices)
 SET IDENTITY_INSERT store ON
 INSERT INTO store (store_id, store_name, store_daihao, store_dh, store_fw, store_qq, store_msn, store_zt, storeds_idlist, store_order)
-VALUES (51, N'速递快餐店', 'SD', '010-12345678', N'中关村、海淀区中心一带', '10001', 'service@msn.example', 1, '1,2,3', 1)
+VALUES (51, N'第一分店', 'SD', '010-12345678', N'中关村、海淀区中心一带', '10001', 'service@msn.example', 1, '1,2,3', 1)
 SET IDENTITY_INSERT store OFF
 GO
 
@@ -161,12 +161,12 @@ SET IDENTITY_INSERT xxkgb ON
 INSERT INTO xxkgb (xxkgb_id, xxkgb_name, xxkgb_text, xxkgb_value, xxkgb_sz, xxkgb_order) VALUES (1, N'邮件地址', 'dingcan@localhost', 0, '1', 0)
 INSERT INTO xxkgb (xxkgb_id, xxkgb_name, xxkgb_text, xxkgb_value, xxkgb_sz, xxkgb_order) VALUES (2, N'邮件用户名', '', 0, '5', 1)
 INSERT INTO xxkgb (xxkgb_id, xxkgb_name, xxkgb_text, xxkgb_value, xxkgb_sz, xxkgb_order) VALUES (3, N'邮件密码', '', 0, '60', 2)
-INSERT INTO xxkgb (xxkgb_id, xxkgb_name, xxkgb_text, xxkgb_value, xxkgb_sz, xxkgb_order) VALUES (4, N'网站名称', N'速递网上订餐系统', 0, '11', 3)
+INSERT INTO xxkgb (xxkgb_id, xxkgb_name, xxkgb_text, xxkgb_value, xxkgb_sz, xxkgb_order) VALUES (4, N'网站名称', N'网上订餐', 0, '11', 3)
 INSERT INTO xxkgb (xxkgb_id, xxkgb_name, xxkgb_text, xxkgb_value, xxkgb_sz, xxkgb_order) VALUES (5, 'chinabank', 'chinabank-key', 0, '', 4)
 INSERT INTO xxkgb (xxkgb_id, xxkgb_name, xxkgb_text, xxkgb_value, xxkgb_sz, xxkgb_order) VALUES (8, N'邮件smtp', '127.0.0.1:2525', 0, '30', 5)
 INSERT INTO xxkgb (xxkgb_id, xxkgb_name, xxkgb_text, xxkgb_value, xxkgb_sz, xxkgb_order) VALUES (9, 'alipay@shop.example', 'alipay-key', 1, 'alipay@shop.example', 6)
 INSERT INTO xxkgb (xxkgb_id, xxkgb_name, xxkgb_text, xxkgb_value, xxkgb_sz, xxkgb_order) VALUES (10, N'订餐页面LOGO', 'images/logo.gif', 0, '', 7)
-INSERT INTO xxkgb (xxkgb_id, xxkgb_name, xxkgb_text, xxkgb_value, xxkgb_sz, xxkgb_order) VALUES (11, N'首页标题', N'速递网上订餐系统', 0, '', 8)
+INSERT INTO xxkgb (xxkgb_id, xxkgb_name, xxkgb_text, xxkgb_value, xxkgb_sz, xxkgb_order) VALUES (11, N'首页标题', N'网上订餐', 0, '', 8)
 SET IDENTITY_INSERT xxkgb OFF
 GO
 
@@ -175,9 +175,9 @@ GO
 -- 0 id 1 sm footer; 5 id 6 text weekdays of the notice mail (here every day), sm its content;
 -- 7 id 8 text QQ; 8 id 9 text MSN; 9 id 10 text phone
 SET IDENTITY_INSERT xtxxb ON
-INSERT INTO xtxxb (xtxxb_id, xtxxb_name, xtxxb_text, xtxxb_sm, xtxxb_order) VALUES (1, N'网页底部信息', '', N'速递网上订餐系统 订餐电话：010-12345678', 0)
-INSERT INTO xtxxb (xtxxb_id, xtxxb_name, xtxxb_text, xtxxb_sm, xtxxb_order) VALUES (2, N'网站简介', N'速递网上订餐，午餐晚餐准时送达。', '', 1)
-INSERT INTO xtxxb (xtxxb_id, xtxxb_name, xtxxb_text, xtxxb_sm, xtxxb_order) VALUES (3, N'关于我们', N'<p>速递快餐店为周边写字楼提供午餐和晚餐外送。</p>', '', 2)
+INSERT INTO xtxxb (xtxxb_id, xtxxb_name, xtxxb_text, xtxxb_sm, xtxxb_order) VALUES (1, N'网页底部信息', '', N'网上订餐 订餐电话：010-12345678', 0)
+INSERT INTO xtxxb (xtxxb_id, xtxxb_name, xtxxb_text, xtxxb_sm, xtxxb_order) VALUES (2, N'网站简介', N'网上订餐，午餐晚餐准时送达。', '', 1)
+INSERT INTO xtxxb (xtxxb_id, xtxxb_name, xtxxb_text, xtxxb_sm, xtxxb_order) VALUES (3, N'关于我们', N'<p>第一分店为周边写字楼提供午餐和晚餐外送。</p>', '', 2)
 INSERT INTO xtxxb (xtxxb_id, xtxxb_name, xtxxb_text, xtxxb_sm, xtxxb_order) VALUES (4, N'工作机会', N'<p>招聘送餐员若干名，有意者请来电。</p>', '', 3)
 INSERT INTO xtxxb (xtxxb_id, xtxxb_name, xtxxb_text, xtxxb_sm, xtxxb_order) VALUES (5, N'联系我们', N'<p>订餐电话：010-12345678</p>', '', 4)
 INSERT INTO xtxxb (xtxxb_id, xtxxb_name, xtxxb_text, xtxxb_sm, xtxxb_order) VALUES (6, N'通知邮件', N'星期一星期二星期三星期四星期五星期六星期日星期天', N'本周菜单已更新，欢迎订餐！', 5)
