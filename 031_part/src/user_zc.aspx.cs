@@ -27,10 +27,6 @@ public partial class UserRegisterPage : System.Web.UI.Page
     }
     protected void bt_click(object sender, EventArgs e)
     {
-        if (!IsValid)
-        {
-            return;
-        }
         if (AgreeCheckBox.Checked == true)
         {
             userb_ipV2.Text = Request.UserHostAddress;

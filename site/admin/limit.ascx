@@ -48,7 +48,7 @@
 
 <table width="100%" border="0" cellspacing="0" cellpadding="3"  style='<%# flag("003") %>'>
   <tr  onmouseup="turnit(id2,2)"; style="CURSOR: hand"> 
-    <td style="height: 25px">&nbsp;&nbsp;<img src="images/add.gif" width="15" height="15" alt="产品管理" /><img src="images/dir.gif" border="0"  alt="产品管理" />&nbsp;<font color="000000"><strong>产品管理</strong></font><uc1:session ID="session1" runat="server" Flag="000" />
+    <td style="height: 25px">&nbsp;&nbsp;<img src="images/add.gif" width="15" height="15" alt="产品管理" /><img src="images/dir.gif" border="0"  alt="产品管理" />&nbsp;<font color="000000"><strong>产品管理</strong></font><uc1:session ID="session1" runat="server" />
       </td>
   </tr>
   
