@@ -69,12 +69,6 @@
                 </tr>
                 <tr bgcolor="#ffffff">
                     <td height="25">
-                        单价</td>
-                    <td height="25">
-                        <asp:TextBox ID="veg_priceV0" runat="server" Width="116px"></asp:TextBox></td>
-                </tr>
-                <tr bgcolor="#ffffff">
-                    <td height="25">
                         上架</td>
                     <td height="25" style="color: #ff0033">
                         <asp:CheckBox ID="veg_sjV9" runat="server" /></td>
