@@ -15,7 +15,7 @@
 // columns are typed from the declared column types (datetime, bit, money, decimal, int kinds, float,
 // else nvarchar); expression columns from their values.
 //
-// DDL accepted in the scripts (also in /tmp/brief/sqlserver-ddl.md at the time of writing):
+// DDL accepted in the scripts:
 // - USE x; SET NOCOUNT|ANSI_NULLS|QUOTED_IDENTIFIER|IDENTITY_INSERT t ON|OFF are ignored.
 // - CREATE TABLE t (col type [IDENTITY[(seed,1)]] [[CONSTRAINT x] PRIMARY KEY [CLUSTERED|NONCLUSTERED]]
 //   [UNIQUE] [NULL|NOT NULL] [[CONSTRAINT x] DEFAULT (literal | N'text' | number | getdate())], ...,

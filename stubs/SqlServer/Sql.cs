@@ -49,7 +49,7 @@ static class Sql
             }
             if (IsIdent(c)) { while (i < n && IsIdent(s[i])) i++; r.Add(new Tok(K.Word, s[st..i])); continue; }
             string two = i + 1 < n ? s.Substring(i, 2) : "";
-            if (two is "<=" or ">=" or "<>" or "!=" or "*=" or "=*" or "||" or "!<" or "!>") { r.Add(new Tok(K.Op, two)); i += 2; continue; }
+            if (two is "<=" or ">=" or "<>" or "!=" or "*=" or "=*" or "||") { r.Add(new Tok(K.Op, two)); i += 2; continue; }
             r.Add(new Tok(K.Op, c.ToString())); i++;
         }
         return r;
@@ -68,7 +68,7 @@ static class Sql
     static readonly HashSet<string> QuoteWords = new(StringComparer.OrdinalIgnoreCase) {
         "date", "datetime", "time", "raise", "notnull", "nothing", "returning", "autoincrement", "isnull", "glob", "match", "regexp" };
 
-    static readonly string[] StmtWords = { "INSERT", "DELETE", "UPDATE", "DECLARE", "RETURN", "BACKUP", "CREATE", "DROP", "TRUNCATE", "EXEC", "EXECUTE", "USE", "ALTER" };
+    static readonly string[] StmtWords = { "INSERT", "DELETE", "UPDATE", "DECLARE", "RETURN", "BACKUP", "CREATE", "USE" };
 
     // Splits a batch at ';' and where a new statement keyword starts (T-SQL needs no separator).
     public static List<List<Tok>> Split(List<Tok> t)
@@ -184,7 +184,6 @@ static class Sql
             int last = t[k + 1].Op("(") ? Close(t, k + 1) : k + 1;
             var n = t.GetRange(k + 1, last - k);
             t.RemoveRange(k, last - k + 1);
-            if (k < t.Count && t[k].Is("percent")) throw new TsqlError("TOP ... PERCENT is not supported.");
             int e = SelEnd(t, s);
             bool arm = e < t.Count && t[e].IsAny("union", "except", "intersect") || s > 0 && t[s - 1].IsAny("union", "all", "except", "intersect");
             var lim = W("LIMIT"); lim.AddRange(n);
