@@ -3,15 +3,15 @@
 # HTTP tests in tests/ against it; prints "N passed, N failed" last.
 set -uo pipefail
 cd "$(dirname "$0")"
-if ! /usr/bin/python3 -c "import pytest, requests" 2>/dev/null; then
+if ! /usr/bin/python3 -c "import pytest, requests" 2>/dev/null || ! command -v curl >/dev/null; then
   apt-get update -qq && DEBIAN_FRONTEND=noninteractive apt-get install -y -qq python3-pytest python3-requests curl >/dev/null
 fi
 bash build.sh || exit 1
-export DATA=var/test PORT=${PORT:-8080} SMTP_PORT=${SMTP_PORT:-2525}
+export DATA=var/test PORT=${PORT:-8080}
 rm -rf "$DATA"; mkdir -p "$DATA"
 NO_BUILD=1 setsid bash start.sh > "$DATA/start.log" 2>&1 &
 starter=$!
-for _ in $(seq 120); do
+for _ in $(seq 300); do  # start.sh may first install Mono
   curl -s -o /dev/null "http://127.0.0.1:$PORT/error.aspx" && break
   sleep 2
 done
