@@ -76,11 +76,12 @@ public partial class dingcan : System.Web.UI.MasterPage
     }
 
 
-    //DIV显示判断; moves the boxes before view state loads, so the tree matches on postback
+    // moves the boxes before view state loads, so the tree matches on postback
     protected void Page_Init(object sender, EventArgs e)
     {
         div_show();
     }
+    //DIV显示判断
     private void div_show()
     {
         string url = Request.Url.ToString().ToLower();
