@@ -38,6 +38,7 @@ public partial class UserAccountPage : System.Web.UI.Page, System.Web.SessionSta
     {
         webbs.bqdangan_dlyz();
         MessageLabel.Text = "";
+        AccountAmountLabel.ID = "uzhb_zV2";
 
         b4 = Convert.ToBoolean(Application[_table.xxkgb + "4" + SystemSwitchColumns.xxkgb_value]);
         b6 = Convert.ToBoolean(Application[_table.xxkgb + "6" + SystemSwitchColumns.xxkgb_value]);
