@@ -565,6 +565,11 @@ BEGIN
     WHERE d.orderb_bm = i.orderb_bm AND d.orderztb_id >= 2 AND d.orderztb_id < 6 AND i.orderztb_id = 6
       AND i.opaytype_id = 2 AND userb.userb_id = i.userb_id
 
+    -- settled: the member's order count and total grow
+    UPDATE userb SET userb_dccs = userb.userb_dccs + 1, userb_zje = userb.userb_zje + i.orderb_zkje
+    FROM inserted i, deleted d
+    WHERE d.orderb_bm = i.orderb_bm AND d.orderztb_id < 4 AND i.orderztb_id = 4 AND userb.userb_id = i.userb_id
+
     -- history: the order moves to orderlsb
     INSERT INTO orderlsb (orderb_bm, orderb_id, orderb_date, dtime_name, orderb_scdate, orderb_xddate,
                           store_id, userb_id, orderb_name, orderb_dh, orderb_dz, orderb_fdds, orderb_vegname,
