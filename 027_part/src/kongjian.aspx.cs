@@ -15,7 +15,7 @@ public partial class kongjian : System.Web.UI.Page
         DataTable dt;
         DateTime now = DateTime.Now;
         if (Request["typeid"] == "1") {
-            dt = DataAccess2.select_table(_table.dtime, "*", _dtime.dtime_swxw, Request["value1"], "", " dtime_name asc");
+            dt = DataAccess2.select_table(_table.dtime, "*", _dtime.dtime_swxw, Request["value1"], "dtime_zt=1", " dtime_name asc");
             for (int i = 0; i < dt.Rows.Count; i++) {
                 if (DateTime.Parse((Request["value2"].Substring(0, Request["value2"].IndexOf(" ")).Trim() + " " + dt.Rows[i][_dtime.dtime_name].ToString())) > now.AddMinutes(webbs.ToInt(Application[_table.xxkgb + "5" + SystemSwitchColumns.xxkgb_sz]) + 0.3)) {
                     strHtml.AppendFormat("<option value='{0}'>{1}</option>", dt.Rows[i][_dtime.dtime_name], dt.Rows[i][_dtime.dtime_name]);
