@@ -1,5 +1,6 @@
 <%@ Page Language="C#" AutoEventWireup="true" Inherits="admin_order_uorderlist" %>
 <%@ Register Src="~/admin/inc/session.ascx" TagName="session" TagPrefix="uc1" %>
+<%@ Register Src="orderm.ascx" TagName="orderm1" TagPrefix="uc2" %>
 <html>
 <head runat="server">
     <title>会员历史订单</title>
@@ -46,7 +47,7 @@
 <td><%# Server.HtmlEncode(Convert.ToString(Eval("orderb_dh"))) %></td>
 <td><%# Server.HtmlEncode(Convert.ToString(Eval("orderb_dz"))) %></td>
 <td><%# Eval("orderb_date", "{0:d}") %> <%# Eval("dtime_name") %></td>
-<td><%# Server.HtmlEncode(Convert.ToString(Eval("orderb_vegname"))) %></td>
+<td><uc2:orderm1 ID="Orderm1" runat="server" orderid='<%#Eval("orderb_id")%>' datename='<%#Eval("orderb_date")%>' /></td>
 <td><%# Eval("orderb_je") %></td>
 <td><%# zk(Eval("orderb_zk")) %></td>
 <td><asp:Label ID="orderb_zkje" runat="server" Text='<%# Eval("orderb_zkje") %>' /></td>
