@@ -180,7 +180,7 @@ INSERT INTO xtxxb (xtxxb_id, xtxxb_name, xtxxb_text, xtxxb_sm, xtxxb_order) VALU
 INSERT INTO xtxxb (xtxxb_id, xtxxb_name, xtxxb_text, xtxxb_sm, xtxxb_order) VALUES (3, N'关于我们', N'<p>第一分店为周边写字楼提供午餐和晚餐外送。</p>', '', 2)
 INSERT INTO xtxxb (xtxxb_id, xtxxb_name, xtxxb_text, xtxxb_sm, xtxxb_order) VALUES (4, N'工作机会', N'<p>招聘送餐员若干名，有意者请来电。</p>', '', 3)
 INSERT INTO xtxxb (xtxxb_id, xtxxb_name, xtxxb_text, xtxxb_sm, xtxxb_order) VALUES (5, N'联系我们', N'<p>订餐电话：010-12345678</p>', '', 4)
-INSERT INTO xtxxb (xtxxb_id, xtxxb_name, xtxxb_text, xtxxb_sm, xtxxb_order) VALUES (6, N'通知邮件', N'星期一星期二星期三星期四星期五星期六星期日星期天', N'本周菜单已更新，欢迎订餐！', 5)
+INSERT INTO xtxxb (xtxxb_id, xtxxb_name, xtxxb_text, xtxxb_sm, xtxxb_order) VALUES (6, N'通知邮件', N'星期', N'本周菜单已更新，欢迎订餐！', 5)
 INSERT INTO xtxxb (xtxxb_id, xtxxb_name, xtxxb_text, xtxxb_sm, xtxxb_order) VALUES (7, N'订餐服务条款', N'<p>下单后请保持电话畅通；已配送的订单不能取消。</p>', '', 6)
 INSERT INTO xtxxb (xtxxb_id, xtxxb_name, xtxxb_text, xtxxb_sm, xtxxb_order) VALUES (8, 'QQ', '10001', '', 7)
 INSERT INTO xtxxb (xtxxb_id, xtxxb_name, xtxxb_text, xtxxb_sm, xtxxb_order) VALUES (9, 'MSN', 'service@msn.example', '', 8)
