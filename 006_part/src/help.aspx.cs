@@ -123,6 +123,7 @@ public partial class admin_help :  System.Web.UI.Page
         {
             //删除
             xx.Text=DataAccess2.delete_one(_table.bbsztb, id);
+            hfvalue.Value = "";
            
         }
 
