@@ -1,14 +1,20 @@
 """Shared helpers for the HTTP tests: the started site's address, a browser-like session, and
 WebForms postbacks (hidden fields read back from the page before each post)."""
+import base64
 import datetime
 import os
 import re
 import html
+import operator
+import sqlite3
+import uuid
 import pytest
 import requests
 
 BASE = os.environ.get("SITE_URL", "http://127.0.0.1:8080")
 MAIL_LOG = os.environ.get("MAIL_LOG", os.path.join(os.path.dirname(__file__), "..", "var", "mail.log"))
+DB_FILE = os.environ.get("DB_FILE", os.path.join(os.path.dirname(MAIL_LOG), "dingcan.sqlite"))
+P = "ctl00$ContentPlaceHolder1$"  # content controls inside the master
 
 
 def url(path):
@@ -70,6 +76,13 @@ def mails():
         return f.read()
 
 
+def mail_to(address):
+    """Decoded body of the last mail sent to address."""
+    last = [m for m in mails().split("MESSAGE FOLLOWS") if "To: " + address in m][-1]
+    body = last.split("\n\n", 1)[1].split("------------ END")[0]
+    return base64.b64decode(body).decode("utf-8")
+
+
 def place_order(session, name, veg="3V_V_V1", dz="科技大厦|8楼", tele="13900000000", date=None, time="12:00", pay=None):
     """Places an order as the ordering page's script does: a token from sc.aspx, then dc.aspx with
     the order form (veg: dish ids, then counts, "1VV4V_V_V2VV1" is 2 x dish 1 and 1 x dish 4) for
@@ -83,3 +96,60 @@ def place_order(session, name, veg="3V_V_V1", dz="科技大厦|8楼", tele="1390
     if not pay:
         return page.text
     return postback(session, page.url[len(BASE) + 1:], {"opaytypeV16": pay, "Submit1": "确认订餐"}, page=page.text).text
+
+
+def unique(prefix="u"):
+    return prefix + uuid.uuid4().hex[:8]
+
+
+def alerts(page):
+    return re.findall(r"alert\('([^']*)' ?\)", page)
+
+
+def row(page, text, control=""):
+    """The table row, nested tables included, with an element whose text starts with text (and that
+    holds control)."""
+    for at in (m.start() for m in re.finditer(">" + re.escape(text), page)):
+        start, depth = page.rfind("<tr", 0, at), 0
+        for tag in re.finditer(r"<(/?)tr\b", page[start:]):
+            depth += -1 if tag.group(1) else 1
+            if depth == 0:
+                break
+        found = page[start:start + tag.end()]
+        if at < start + len(found) and control in found:
+            return found
+
+
+def target(page, text, control):
+    """The postback name of a row's control, in the row showing text."""
+    return re.search(r"([\w$]+\$" + control + r")\b", row(page, text, "$" + control)).group(1)
+
+
+def register(s, name, pwd="abc123", mail=None, agree=True):
+    """Registers through user_zc.aspx (which logs the member in); returns the answer's text."""
+    data = {P + "userb_idV6": name, P + "userb_pwd0": pwd, P + "userb_pwd": pwd,
+            P + "userb_mailV0": name + "@mail.example" if mail is None else mail, P + "NextButton": "下一步"}
+    if agree:
+        data[P + "AgreeCheckBox"] = "checkbox"
+    return postback(s, "user_zc.aspx?id=51", data).text
+
+
+def member(s):
+    """A new member, logged in on s; returns the name."""
+    name = unique()
+    register(s, name)
+    assert s.cookies.get("username1") == name
+    return name
+
+
+def execute(sql, *params):
+    """Runs one statement on the SQL Server stand-in's data file, for what a test cannot wait for
+    (a new day); returns the rows."""
+    db = sqlite3.connect(DB_FILE)
+    db.create_function("tsql_add", 2, operator.add)  # the stand-in's '+', named by the triggers
+    try:
+        rows = db.execute(sql, params).fetchall()
+        db.commit()
+        return rows
+    finally:
+        db.close()

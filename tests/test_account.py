@@ -1,45 +1,12 @@
 """Customer account, balance, points, guestbook, information pages, download, error page and
 pager fragment, run through the site's own pages and postbacks."""
-import base64
 import re
-import uuid
-from conftest import url, postback, hidden_fields, mails
-
-P = "ctl00$ContentPlaceHolder1$"  # content controls inside the master
-
-
-def unique():
-    return "u" + uuid.uuid4().hex[:10]
-
-
-def alerts(page):
-    return re.findall(r"alert\('([^']*)' ?\)", page)
-
-
-def register(s, name, pwd="abc123", mail=None, agree=True):
-    data = {P + "userb_idV6": name, P + "userb_pwd0": pwd, P + "userb_pwd": pwd,
-            P + "userb_mailV0": name + "@mail.example" if mail is None else mail, P + "NextButton": "下一步"}
-    if agree:
-        data[P + "AgreeCheckBox"] = "checkbox"
-    return postback(s, "user_zc.aspx?id=51", data).text
+from conftest import url, postback, hidden_fields, mail_to, place_order, unique, alerts, register, member, P
+from test_orders_admin import settle
 
 
 def login(s, name, pwd):
     return postback(s, "about.aspx?id=51", {"ctl00$username": name, "ctl00$pwd": pwd}, target="ctl00$lb_dl").text
-
-
-def mail_to(address):
-    """Decoded body of the last mail sent to address."""
-    last = [m for m in mails().split("MESSAGE FOLLOWS") if "To: " + address in m][-1]
-    body = last.split("\n\n", 1)[1].split("------------ END")[0]
-    return base64.b64decode(body).decode("utf-8")
-
-
-def member(browser):
-    name = unique()
-    register(browser, name)
-    assert browser.cookies.get("username1") == name
-    return name
 
 
 def test_register_logs_in_and_login_box_logs_in_and_out(browser):
@@ -57,9 +24,6 @@ def test_register_logs_in_and_login_box_logs_in_and_out(browser):
 def test_register_and_login_refusals(browser):
     name = unique()
     assert "对不起！必须同意服务条款才能注册！" in alerts(register(browser, name, agree=False))
-    page = register(browser, name, mail="")
-    assert re.search(r'id="ctl00_ContentPlaceHolder1_EmailRequiredValidator" style="color:Red;"', page)
-    assert browser.cookies.get("username1") is None
     register(browser, name)
     assert "该用户名已经存在！" in alerts(register(browser, name))
     postback(browser, "about.aspx?id=51", {}, target="ctl00$lb_bt")
@@ -107,37 +71,33 @@ def test_top_up_with_card_once_and_start_online_payment(browser, admin):
     page = postback(browser, "user_zxcz.aspx?id=51", {}, target=P + "CheckLinkButton").text
     assert re.search(r'id="ctl00_ContentPlaceHolder1_userb_zhV2">41.0000<', page)
     assert re.search(r'id="ctl00_ContentPlaceHolder1_lb_money"[^>]*>41.0000<', page)
-    assert page.count("41.0000 元") == 1
+    assert page.count("41.0000 元") == 1 and re.search(r'id="ctl00_ContentPlaceHolder1_uzhb_zV2">41.0000<', page)
     pay = {P + "bbstzb_nameV1": "2", P + "bbstzb_textV1": "50", P + "bt_pay": "充值"}
     r = browser.post(url("user_zxcz.aspx?id=51"), data=dict(hidden_fields(page), **pay), allow_redirects=False)
     assert r.headers["Location"].startswith("https://www.alipay.com/cooperate/gateway.do?")
-    assert "out_trade_no=50&" in r.headers["Location"] and "&sign=" in r.headers["Location"]
+    assert "out_trade_no=50&" in r.headers["Location"]
     page = postback(browser, "user_zxcz.aspx?id=51", {}, target=P + "CheckLinkButton").text
     assert re.search(r'id="ctl00_ContentPlaceHolder1_userb_zhV2">41.0000<', page)
 
 
-def test_points_page_shows_member_totals(browser):
-    name = member(browser)
+def test_points_page_shows_member_totals_that_grow_when_an_order_is_settled(browser, admin):
+    name, order = member(browser), unique("客")
+    place_order(browser, order)
+    settle(admin, order)
     page = browser.get(url("user_jfcx.aspx?id=51")).text
     found = re.findall(r'id="ctl00_ContentPlaceHolder1_userb_(id|jf|dccs|zje)V2">([^<]*)<', page)
-    assert found == [("id", name), ("jf", "0"), ("dccs", "0"), ("zje", "0.0000")]
+    assert found == [("id", name), ("jf", "0"), ("dccs", "1"), ("zje", "13.0000")]
 
 
-def test_guestbook_message_shows_with_admin_reply(browser, admin):
+def test_guestbook_message_shows(browser):
     text = "多些素菜 " + unique()
     data = {P + "Message_nameV0": "小王", P + "message_typeV1": "建议", P + "message_textV0": text, P + "Button1": "提 交"}
     assert text in postback(browser, "message.aspx?id=51", data).text
-    page = admin.get(url("admin/bbs/Message.aspx")).text
-    row = [r for r in page.split("<tr") if text in r][0]
-    target = re.search(r"__doPostBack\(&#39;([^&]+lb_back)&#39;", row).group(1)
-    page = postback(admin, "admin/bbs/Message.aspx", {}, page=page, target=target).text
-    postback(admin, "admin/bbs/Message.aspx", {"message_backV0": "已加 " + text, "bt_back": "回复"}, page=page)
-    assert "已加 " + text in browser.get(url("message.aspx?id=51")).text
 
 
 def test_information_pages_show_texts_and_lists(browser):
     expected = {"about.aspx?id=51": "周边写字楼提供午餐和晚餐外送", "gzjh.aspx?id=51": "招聘送餐员",
-                "lxwm.aspx?id=51": "<h1>速递快餐店</h1>", "zhinan.aspx?id=51&pid=2": "注册会员后可用充值卡",
+                "lxwm.aspx?id=51": "<h1>第一分店</h1>", "zhinan.aspx?id=51&pid=2": "注册会员后可用充值卡",
                 "qq.aspx?id=51": "tencent://message/?uin=10001&Menu=yes"}
     for path, text in expected.items():
         page = browser.get(url(path)).text

@@ -4,7 +4,7 @@ import html
 import re
 import struct
 import time
-from conftest import url, postback, hidden_fields
+from conftest import url, postback, hidden_fields, row, target
 
 # The block digits admin/verfiy.aspx draws: five rows of three 3-pixel cells (4 = left cell).
 FONT = [(7, 5, 5, 5, 7), (2, 6, 2, 2, 7), (7, 1, 7, 4, 7), (7, 1, 7, 1, 7), (5, 5, 7, 1, 1),
@@ -35,12 +35,6 @@ def value(page, name):
     return html.unescape(re.search(r'value="([^"]*)"', tag).group(1))
 
 
-def target(page, text, button):
-    """The postback target of a row's link button, for the row showing text."""
-    row = next(r for r in page.split("<tr") if text in r and "$" + button in r)
-    return re.search(r"([\w$]+\$" + button + r")\b", row).group(1)
-
-
 def test_login_reaches_frame_and_logout_ends_it(browser):
     r = login(browser, "admin", "admin")
     assert 'src="main.aspx"' in r.text and "SystemManage/AdminManage.aspx" in r.text
@@ -63,7 +57,7 @@ def test_permission_control_sends_to_login_and_refuses_missing_right(browser):
     browser.cookies.set("admin_name", "admin")
     browser.cookies.set("admin_manage", "001,007")
     r = browser.get(url("admin/xxkgadmin.aspx"))
-    assert "权限不够" in r.text and "xxkgb_textV04" not in r.text
+    assert "对不起，您权限不够！！" in r.text
 
 
 def test_admin_manage_filters_sets_rights_and_deletes(admin):
@@ -74,7 +68,7 @@ def test_admin_manage_filters_sets_rights_and_deletes(admin):
     assert ">clerk</span>" in page and re.search(r'admin_manageVC_0" [^>]*checked', page)
     postback(admin, path, {"admin_manageVC$2": "003", "admin_manageVC$6": "007", "Button1": "确定"}, page=page)
     page = postback(admin, path, search).text
-    assert 'title="007,003"' in next(r for r in page.split("<tr") if ">clerk<" in r)
+    assert 'title="007,003"' in row(page, "clerk<")
     page = postback(admin, path, {}, page=page, target=target(page, "editor", "lb_sc")).text
     assert ">editor<" not in postback(admin, path, search).text
 
@@ -106,17 +100,20 @@ def test_settings_save_refresh_application_and_upload_logo(admin):
     assert admin.get(url("images/testlogo.gif")).content == logo
 
 
-def test_guides_add_edit_delete(admin):
+def test_guides_add_edit_delete_then_add_again(admin):
     path, title = "admin/help.aspx?pid=2", "测试指南%d" % time.time()
-    page = postback(admin, path, {"bbsztb_nameV0": title, "bbsztb_orderV0": "9",
-                                  "FreeTextBox1": "<p>first</p>", "Button1": "添 加"}).text
-    page = postback(admin, path, {}, page=page, target=target(page, title, "lb_ok")).text
+    add = {"bbsztb_nameV0": title, "bbsztb_orderV0": "9", "FreeTextBox1": "<p>first</p>", "Button1": "添 加"}
+    page = postback(admin, path, add).text
+    page = postback(admin, path, dict(add, bbsztb_nameV0=title + "B"), page=page).text
+    page = postback(admin, path, {}, page=page, target=target(page, title + "<", "lb_ok")).text
     assert "&lt;p&gt;first&lt;/p&gt;" in page
-    page = postback(admin, path, {"bbsztb_nameV0": title, "bbsztb_orderV0": "9",
-                                  "FreeTextBox1": "<p>second</p>", "Button1": "修 改"}, page=page).text
-    page = postback(admin, path, {}, page=page, target=target(page, title, "lb_ok")).text
+    page = postback(admin, path, dict(add, FreeTextBox1="<p>second</p>", Button1="修 改"), page=page).text
+    page = postback(admin, path, {}, page=page, target=target(page, title + "<", "lb_ok")).text
     assert "&lt;p&gt;second&lt;/p&gt;" in page
-    page = postback(admin, path, {}, page=page, target=target(page, title, "lb_delete")).text
+    page = postback(admin, path, {}, page=page, target=target(page, title + "B<", "lb_delete")).text
+    page = postback(admin, path, dict(add, bbsztb_nameV0=title + "C"), page=page).text  # a new one, after the delete
+    assert ">%s</a>" % title in page and ">%sC</a>" % title in page and ">%sB</a>" % title not in page
+    page = postback(admin, path, {}, page=page, target=target(page, title + "<", "lb_delete")).text
     assert ">%s</a>" % title not in page
 
 

@@ -2,27 +2,13 @@
 dish quantities and their print (A5), store, buildings and regions (A8)."""
 import re
 import uuid
-from conftest import url, postback, hidden_fields
+from conftest import url, postback, hidden_fields, unique, alerts, row, target
 from test_orders_admin import order, TOMORROW
 
 DISH, LIST, PACKS, DATES = ("admin/Product/productupdate.aspx", "admin/Product/productmanage.aspx",
                             "admin/Product/productvegptz.aspx", "admin/Product/productdate.aspx")
 LIMITS, QTY, STORE, BUILDINGS = ("admin/Product/vegset.aspx", "admin/order/veg.aspx",
                                  "admin/area/areastore.aspx", "admin/area/areastoreds.aspx?id=51")
-
-
-def uid():
-    return uuid.uuid4().hex[:6]
-
-
-def target(page, text, button):
-    """The postback name of a row's link button, in the row showing text."""
-    row = next(r for r in page.split("<tr") if text in r and "$" + button in r)
-    return re.search(r"([\w$]+\$" + button + r")\b", row).group(1)
-
-
-def alert(page):
-    return re.search(r"<script>alert\('([^']*)'", page).group(1)
 
 
 def options(page, name):
@@ -34,17 +20,17 @@ def add_dish(admin, name):
     """Adds a dish on sale with an uploaded picture; returns its number."""
     number = str(10000 + uuid.uuid4().int % 80000)
     form = {"veg_idV0": number, "veg_orderV0": "99", "veg_nameV0": name, "veglei_idV1": "2",
-            "sellclass_idV1": "1", "veg_priceV0": "12", "veg_sjV9": "on"}
+            "sellclass_idV1": "1", "veg_sjV9": "on"}
     page = admin.post(url(DISH), data=dict(hidden_fields(admin.get(url(DISH)).text), sz="上传", **form),
                       files={"fupic": (number + ".jpg", b"\xff\xd8\xffjpeg", "image/jpeg")}).text
     assert 'value="uppic/%s.jpg"' % number in page
     page = postback(admin, DISH, dict(form, veg_picurlV0="uppic/%s.jpg" % number, Submit1="增加"), page=page).text
-    assert alert(page) == "添加信息成功!"
+    assert "添加信息成功!" in alerts(page)
     return number
 
 
 def test_dish_added_with_picture_and_listed(admin):
-    name = "菜" + uid()
+    name = unique("菜")
     number = add_dish(admin, name)
     assert admin.get(url("uppic/%s.jpg" % number)).content == b"\xff\xd8\xffjpeg"
     page = admin.get(url(LIST)).text
@@ -52,27 +38,27 @@ def test_dish_added_with_picture_and_listed(admin):
 
 
 def test_duplicate_dish_number_refused(admin):
-    page = postback(admin, DISH, {"veg_idV0": "1", "veg_orderV0": "1", "veg_nameV0": "重复" + uid(),
+    page = postback(admin, DISH, {"veg_idV0": "1", "veg_orderV0": "1", "veg_nameV0": unique("重复"),
                                   "veglei_idV1": "1", "sellclass_idV1": "1", "Submit1": "增加"}).text
-    assert alert(page) == "该产品编号已经存在！"
+    assert "该产品编号已经存在！" in alerts(page)
 
 
 def test_dish_and_descriptions_edited_back_to_list_page(admin):
-    number = add_dish(admin, "菜" + uid())
+    number = add_dish(admin, unique("菜"))
     path = DISH + "?id=%s&page=2" % number
     page = postback(admin, path, {"veg_orderV0": "98", "veg_nameV0": "改" + number, "veglei_idV1": "1",
-                                  "sellclass_idV1": "2", "veg_priceV0": "16", "veg_sjV9": "on", "Submit1": "修改"}).text
+                                  "sellclass_idV1": "2", "veg_sjV9": "on", "Submit1": "修改"}).text
     assert "location.href='productmanage.aspx?page=2'" in page
     r = postback(admin, "admin/Product/productveg.aspx?id=%s&page=2" % number,
-                 {"veg_nameV0": "改" + number, "veg_cfV0": "豆腐", "veg_jsV0": "说明" + number, "Submit1": "修改"})
+                 {"veg_nameV0": "改" + number, "veg_cfV0": "豆腐", "veg_priceV0": "16", "veg_jsV0": "说明" + number, "Submit1": "修改"})
     assert r.url.endswith(LIST + "?page=2")
-    page = admin.get(url(DISH + "?id=" + number)).text
-    assert 'value="改%s"' % number in page and 'value="16.0000"' in page
-    assert "说明" + number in admin.get(url("admin/Product/productveg.aspx?id=" + number)).text
+    assert 'value="改%s"' % number in admin.get(url(DISH + "?id=" + number)).text
+    page = admin.get(url("admin/Product/productveg.aspx?id=" + number)).text
+    assert "说明" + number in page and 'value="16.0000"' in page
 
 
 def test_dish_packages_with_side_dish_groups(admin):
-    number = add_dish(admin, "菜" + uid())
+    number = add_dish(admin, unique("菜"))
     path = PACKS + "?id=%s&page=3" % number
     page = postback(admin, path, {"vegptz_nameV0": "双人餐", "vegptz_jgV0": "30", "cbl$0": "1", "cbl$1": "2", "tj": "增加"}).text
     assert "汤,配菜" in page
@@ -85,7 +71,7 @@ def test_dish_packages_with_side_dish_groups(admin):
 
 
 def test_dish_groups_and_sales_classes(admin):
-    path, group, kind = "admin/Product/veglei.aspx", "组" + uid(), "类" + uid()
+    path, group, kind = "admin/Product/veglei.aspx", unique("组"), unique("类")
     page = postback(admin, path, {"veglei_nameV0": group, "tj": "增加"}).text
     page = postback(admin, path, {"sellclass_nameV0": kind, "bt_ok": "增加"}, page=page).text
     page = postback(admin, path, {}, page=page, target=target(page, group, "update")).text
@@ -104,12 +90,14 @@ def test_closed_sale_date_not_offered(admin, browser):
     assert day not in closed and day in browser.get(url("dingcan.aspx?id=51")).text
 
 
-def test_time_slots_and_lunch_dinner_hour(admin):
+def test_time_slots_closed_not_offered_and_lunch_dinner_hour(admin, browser):
     slot = "19:4%d" % (uuid.uuid4().int % 10)
+    day = "%d/%d/%d 0:00:00" % (TOMORROW.year, TOMORROW.month, TOMORROW.day)
+    offered = lambda: browser.get(url("kongjian.aspx"), params={"typeid": "1", "value1": "1", "value2": day}).text
     page = postback(admin, DATES, {"dtime_nameV0": slot, "tj": "增加"}).text
-    assert slot in page.split("(晚餐)")[1]
+    assert slot in page.split("(晚餐)")[1] and slot in offered()
     page = postback(admin, DATES, {}, page=page, target=target(page, slot, "dtime")).text
-    assert "开通" in next(r for r in page.split("<tr") if slot in r and "$dtime" in r)  # the dinner switch
+    assert "开通" in row(page, slot, "$dtime") and slot not in offered()  # closed
     page = postback(admin, DATES, {}, page=page, target=target(page, slot, "LinkButton1")).text
     assert ">%s<" % slot not in page
     page = postback(admin, DATES, {"dtime1_orderV1": "12", "btOk": "确定"}).text
@@ -120,7 +108,7 @@ def test_time_slots_and_lunch_dinner_hour(admin):
 
 def test_bad_time_format_refused(admin):
     page = postback(admin, DATES, {"dtime_nameV0": "7点半", "tj": "增加"}).text
-    assert alert(page) == "请输入正确的时间段！格式：xx:xx" and "7点半" not in admin.get(url(DATES)).text
+    assert "请输入正确的时间段！格式：xx:xx" in alerts(page) and "7点半" not in admin.get(url(DATES)).text
 
 
 def test_menu_snapshot_restored_to_a_day_and_deleted(admin):
@@ -135,7 +123,7 @@ def test_menu_snapshot_restored_to_a_day_and_deleted(admin):
 
 def test_limits_copied_to_the_same_store_refused(admin):
     page = postback(admin, LIMITS, {"ddl_storeid1": "51", "ddl_storeid2": "51", "Button3": "复制"}).text
-    assert alert(page) == "您选择两个分店是一样的！"
+    assert "您选择两个分店是一样的！" in alerts(page)
 
 
 def test_dish_quantities_by_slot_sold_from_orders_and_printed(admin, browser):
@@ -157,24 +145,24 @@ def test_refresh_interval_saved(admin):
 
 def test_store_edited_closed_and_reopened(admin, browser):
     def edit(phone):
-        page = postback(admin, STORE, {}, target=target(admin.get(url(STORE)).text, "速递快餐店", "xg")).text
-        return postback(admin, STORE, {"store_nameV0": "速递快餐店", "store_dhV0": phone, "store_fwV0": "中关村、海淀区中心一带",
+        page = postback(admin, STORE, {}, target=target(admin.get(url(STORE)).text, "第一分店", "xg")).text
+        return postback(admin, STORE, {"store_nameV0": "第一分店", "store_dhV0": phone, "store_fwV0": "中关村、海淀区中心一带",
                                        "store_orderV0": "1", "tj": "修改"}, page=page).text
     assert "<td>010-87654321</td>" in edit("010-87654321")
     page = edit("010-12345678")
-    page = postback(admin, STORE, {}, page=page, target=target(page, "速递快餐店", "kg")).text
+    page = postback(admin, STORE, {}, page=page, target=target(page, "第一分店", "kg")).text
     closed = browser.get(url("index.aspx")).text
-    postback(admin, STORE, {}, page=page, target=target(page, "速递快餐店", "kg"))
-    assert "速递快餐店" not in closed and "速递快餐店" in browser.get(url("index.aspx")).text
+    postback(admin, STORE, {}, page=page, target=target(page, "第一分店", "kg"))
+    assert "第一分店" not in closed and "第一分店" in browser.get(url("index.aspx")).text
 
 
 def test_adding_store_refused(admin):
-    page = postback(admin, STORE, {"store_nameV0": "分店" + uid(), "tj": "增加"}).text
+    page = postback(admin, STORE, {"store_nameV0": unique("分店"), "tj": "增加"}).text
     assert "单店版不允许增加分店" in page and page.count("$xg") == 1
 
 
 def test_buildings_added_edited_closed_and_deleted(admin, browser):
-    name = "大厦" + uid()
+    name = unique("大厦")
     page = postback(admin, BUILDINGS, {"storeds_nameV0": name, "storedssx_idV1": "2", "storeds_orderV0": "9", "tj": "增加"}).text
     assert name in browser.get(url("dz.aspx?id=51")).text
     page = postback(admin, BUILDINGS, {}, page=page, target=target(page, name, "xg")).text

@@ -1,25 +1,13 @@
 """Customer jobs of issue 7: home page (C1), ordering a meal (C2), delivery address (C3) and order
 lookup (C9), through the site's pages and the requests the ordering page's script makes."""
 import datetime
-import os
 import re
-import sqlite3
-import uuid
-import requests
 from requests.adapters import HTTPAdapter
-from conftest import url, postback, place_order, MAIL_LOG, BASE
+from conftest import url, postback, place_order, unique, alerts, member, execute, mail_to, target, BASE, P
+from test_orders_admin import checked, orders, ORDERS
 
-P = "ctl00$ContentPlaceHolder1$"
 DAY = datetime.date.today() + datetime.timedelta(days=1)
 TOMORROW = "%d/%d/%d 0:00:00" % (DAY.year, DAY.month, DAY.day)
-
-
-def unique(prefix="客"):
-    return prefix + uuid.uuid4().hex[:8]
-
-
-def alerts(page):
-    return re.findall(r"alert\('([^']*)'\)", page)
 
 
 def orders_of(session, name, tele="13900000000"):
@@ -38,15 +26,14 @@ def test_home_goes_straight_to_the_only_open_store(browser):
     assert r.status_code == 302 and r.headers["Location"].endswith("dingcan.aspx?id=51")
 
 
-def test_first_visit_of_a_day_rolls_the_dates_over(browser):
-    db = sqlite3.connect(os.environ.get("DB_FILE", os.path.join(os.path.dirname(MAIL_LOG), "dingcan.sqlite")))
-    db.execute("update date set date_name='2000-01-01 00:00:00.000' where date_id=1")
-    db.commit()
-    db.close()
-    place_order(browser, unique())  # its statements empty the site's query cache
+def test_first_visit_of_a_day_rolls_the_dates_over_and_mails_the_notice(browser):
+    name = member(browser)
+    execute("update date set date_name='2000-01-01 00:00:00.000' where date_id=1")
+    place_order(browser, unique("客"))  # its statements empty the site's query cache
     browser.get(url("index.aspx"))
     page = browser.get(url("dingcan.aspx?id=51")).text
     assert "今天(%d-%d)" % (datetime.date.today().month, datetime.date.today().day) in page
+    assert "本周菜单已更新，欢迎订餐！" in mail_to(name + "@mail.example")
 
 
 def test_ordering_page_offers_dates_meals_groups_dishes_and_slots(browser):
@@ -61,7 +48,7 @@ def test_ordering_page_offers_dates_meals_groups_dishes_and_slots(browser):
 
 
 def test_order_of_two_dishes_confirmed_in_cash(browser, admin):
-    name, before = unique(), sold(admin, "红烧肉饭")
+    name, before = unique("客"), sold(admin, "红烧肉饭")
     page = place_order(browser, name, veg="1VV4V_V_V2VV1")
     assert re.search(r'id="orderb_jeV2"[^>]*>40<', page) and "西红柿炒鸡蛋" in page
     answer = place_order(browser, name, veg="1VV4V_V_V2VV1", pay="1")
@@ -71,7 +58,7 @@ def test_order_of_two_dishes_confirmed_in_cash(browser, admin):
 
 
 def test_order_cancelled_on_its_page(browser):
-    name = unique()
+    name = unique("客")
     page = place_order(browser, name)
     path = re.search(r'action="([^"]+)"', page).group(1).replace("&amp;", "&")
     answer = postback(browser, path, {"Submit2": "取消订餐"}, page=page).text
@@ -81,26 +68,20 @@ def test_order_cancelled_on_its_page(browser):
 
 
 def test_balance_payment_needs_a_member_with_enough_money(browser, admin):
-    assert "用餐币结帐请先登陆！" in alerts(place_order(browser, unique(), pay="2"))
-    member = unique("m")
-    postback(browser, "user_zc.aspx?id=51", {P + "userb_idV6": member, P + "userb_pwd0": "abc123", P + "userb_pwd": "abc123",
-             P + "userb_mailV0": member + "@mail.example", P + "AgreeCheckBox": "on", P + "NextButton": "下一步"})
-    assert "余额不足！" in alerts(place_order(browser, unique(), pay="2"))
-    page = postback(admin, "admin/ause/usermanage.aspx", {"keyV1": "userb_id", "tb_key": member, "shousuo": "搜索"}).text
-    key = re.search(r'name="cbid" value="(\d+)"', page).group(1) + ","
-    page = postback(admin, "admin/ause/usermanage.aspx", {"hfid": key, "bt_czkcz": "x"}, page=page).text
-    postback(admin, "admin/ause/usermanage.aspx", {"hfid": key, "uczb_je": "20", "bt_czkcz11": "确定"}, page=page)
-    name = unique()
-    assert "user_dangan.aspx" in place_order(browser, name, pay="2")
-    assert re.search(r'id="userb_zhV2"[^>]*>7(\.0+)?<', place_order(browser, unique()))
+    assert "用餐币结帐请先登陆！" in alerts(place_order(browser, unique("客"), pay="2"))
+    name = member(browser)
+    assert "余额不足！" in alerts(place_order(browser, unique("客"), pay="2"))
+    checked(admin, name, {"uczb_je": "20", "bt_czkcz11": "确定"}, "bt_czkcz")
+    assert "user_dangan.aspx" in place_order(browser, unique("客"), pay="2")
+    assert re.search(r'id="userb_zhV2"[^>]*>7(\.0+)?<', place_order(browser, unique("客")))
     assert "<td>已确认</td>" in browser.get(url("user_dangan.aspx?id=51")).text
 
 
 def test_orders_refused_by_the_stock_the_time_and_the_address(browser):
     today = datetime.date.today()
-    assert "剩余数量不足" in alerts(place_order(browser, unique(), veg="2V_V_V99"))[0]
-    assert "请您重新选择送餐时间" in alerts(place_order(browser, unique(), date="%d/%d/%d" % (today.year, today.month, today.day), time="00:01"))[0]
-    assert "不在该分店服务范围" in alerts(place_order(browser, unique(), dz="别的大厦|1楼"))[0]
+    assert "剩余数量不足" in alerts(place_order(browser, unique("客"), veg="2V_V_V99"))[0]
+    assert "请您重新选择送餐时间" in alerts(place_order(browser, unique("客"), date="%d/%d/%d" % (today.year, today.month, today.day), time="00:01"))[0]
+    assert "不在该分店服务范围" in alerts(place_order(browser, unique("客"), dz="别的大厦|1楼"))[0]
 
 
 class FromAddress(HTTPAdapter):
@@ -111,7 +92,7 @@ class FromAddress(HTTPAdapter):
 def test_order_from_a_blocked_ip_is_refused(browser, admin):
     postback(admin, "admin/order/orderlist.aspx", {"orderipb_ipV0": "127.0.0.2", "bt_jz": "屏蔽"})
     browser.mount(BASE, FromAddress())
-    assert "对不起，您的IP给系统屏蔽了！" in alerts(place_order(browser, unique()))
+    assert "对不起，您的IP给系统屏蔽了！" in alerts(place_order(browser, unique("客")))
 
 
 def test_delivery_address_from_area_building_and_floor_fills_the_order_form(browser):
@@ -128,7 +109,7 @@ def test_delivery_address_from_area_building_and_floor_fills_the_order_form(brow
 
 
 def test_guest_finds_orders_and_cancels_a_new_one_but_not_a_delivered_one(browser, admin):
-    name = unique()
+    name = unique("客")
     place_order(browser, name, pay="1")
     place_order(browser, name, pay="1")
     page = postback(browser, "user_dangan.aspx?id=51", {P + "orderb_nameV0": name, P + "orderb_dhV0": "13900000000", P + "Submit1": "查询"})
@@ -137,10 +118,8 @@ def test_guest_finds_orders_and_cancels_a_new_one_but_not_a_delivered_one(browse
     answer = postback(browser, path, {}, page=page.text, target=P + "rp1$ctl01$lb").text
     assert "订单已取消！" in alerts(answer)
     page = browser.get(url(path)).text
-    orders = admin.get(url("admin/order/orderlist.aspx")).text
-    orders = postback(admin, "admin/order/orderlist.aspx", {"dateV1": TOMORROW, "keyV1": "all", "tb_key": name, "shousuo": "搜索"}, page=orders).text
-    row = next(r for r in orders.split("<tr") if "<td>%s</td>" % name in r)
-    postback(admin, "admin/order/orderlist.aspx", {}, page=orders, target=re.search(r"([\w$]+\$lb_zt)\b", row).group(1))
+    listed = orders(admin, name)
+    postback(admin, ORDERS, {}, page=listed, target=target(listed, name, "lb_zt"))
     answer = postback(browser, path, {}, page=page, target=P + "rp1$ctl01$lb").text
     assert "取消失败，订单已经配送！" in alerts(answer)
     assert "<td>已配送</td>" in browser.get(url(path)).text

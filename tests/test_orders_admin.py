@@ -1,14 +1,10 @@
 """Admin jobs of issue 6: current orders (A3), history orders (A4), members and prepaid cards
 (A9), guestbook (A10). Orders, members, cards and messages are made through the customer pages."""
 import datetime
-import os
 import re
-import sqlite3
-import uuid
 import pytest
-from conftest import url, postback, mails, new_browser, place_order, MAIL_LOG
+from conftest import url, postback, mails, new_browser, place_order, unique, row, target, member, execute, P
 
-C = "ctl00$ContentPlaceHolder1$"
 ORDERS, HISTORY, MEMBERS, CARDS = ("admin/order/orderlist.aspx", "admin/order/orderlsdy.aspx",
                                    "admin/ause/usermanage.aspx", "admin/ause/uzxczgl.aspx")
 TOMORROW = datetime.date.today() + datetime.timedelta(days=1)
@@ -22,36 +18,14 @@ def customer():
     s.close()
 
 
-def uid():
-    return uuid.uuid4().hex[:8]
-
-
-def target(page, text, control):
-    """The postback name of a row's control, in the row showing text in a cell."""
-    return re.search(r"([\w$]+\$" + control + r")\b", row(page, text)).group(1)
-
-
 def listed(page, text):
     return "<td>%s</td>" % text in page
-
-
-def row(page, text):
-    return next(r for r in page.split("<tr") if "<td>%s</td>" % text in r)
-
-
-def register(browser):
-    name = "m" + uid()
-    postback(browser, "user_zc.aspx?id=51", {C + "userb_idV6": name, C + "userb_pwd0": "secret1",
-             C + "userb_pwd": "secret1", C + "userb_mailV0": name + "@example.com",
-             C + "AgreeCheckBox": "on", C + "NextButton": "下一步"})
-    assert browser.cookies.get("username1") == name
-    return name
 
 
 def order(browser, building="科技大厦", pay=None):
     """Places an order of one dish (13 yuan) for tomorrow noon; confirmed when pay is given.
     Returns the customer name the order is found by."""
-    name = "客" + uid()
+    name = unique("客")
     assert "13" in place_order(browser, name, dz=building + "|8楼", pay=pay)
     return name
 
@@ -67,33 +41,42 @@ def state(page, name):
     return re.search(r"title='[^']*' style='[^']*'>([^<]+)<", row(page, name)).group(1)
 
 
-def to_history(admin, name):
-    """Settles the order and copies it to history as the first visit of a later day does
-    (WebContext.dateupdate sets settled orders of earlier days to state 5, which moves them): a
-    test cannot wait a day, so that step is written into the stand-in's data file. The row stays
-    in orderb, whose highest number the day's next order codes are made from."""
+def settle(admin, name):
+    """Moves the order on to 已结帐 (settled) with the list's next-state link."""
     page = orders(admin, name)
     for _ in range(3):
         page = postback(admin, ORDERS, {}, page=page, target=target(page, name, "lb_zt")).text
     assert state(page, name) == "已结帐"
-    db = sqlite3.connect(os.environ.get("DB_FILE", os.path.join(os.path.dirname(MAIL_LOG), "dingcan.sqlite")))
-    cols = ",".join(r[1] for r in db.execute("pragma table_info(orderlsb)"))
-    db.execute("insert into orderlsb(%s) select %s from orderb where orderb_name=?" % (cols, cols), (name,))
-    db.execute("update orderlsb set orderztb_id=5 where orderb_name=?", (name,))
-    db.commit()
-    db.close()
+
+
+def to_history(admin, name):
+    """Settles the order, then lets the site's own day change move it to history: the first visit of
+    a later day (WebContext.dateupdate) sets settled orders of earlier days to state 5. A test cannot
+    wait a day, so the order and the date of row 1 go back to yesterday in the stand-in's data file.
+    A later order stays in orderb, whose highest number the next order codes are made from, so no
+    order takes this one's code on the same day."""
+    settle(admin, name)
+    order(admin)
+    yesterday = (datetime.date.today() - datetime.timedelta(days=1)).isoformat() + " 00:00:00.000"
+    number, day = execute("select orderb_id, orderb_date from orderb where orderb_name=?", name)[0]
+    execute("update ordermb set date_name=? where orderb_id=? and date_name=?", yesterday, number, day)
+    execute("update orderb set orderb_date=?, orderb_scdate=? where orderb_name=?", yesterday, yesterday, name)
+    execute("update date set date_name=? where date_id=1", yesterday)
+    admin.get(url("index.aspx"))
+    assert execute("select orderztb_id from orderlsb where orderb_name=?", name) == [(5,)]
 
 
 def test_current_orders_move_forward_and_mail_the_member(admin, customer):
-    member = register(customer)
-    checked(admin, member, {"uczb_je": "50", "bt_czkcz11": "确定"}, "bt_czkcz")
-    name = order(customer, pay="2")
-    page = orders(admin, name)
-    assert state(page, name) == "已确认" and re.search(r'id="count_czk">13<', page)
-    page = postback(admin, ORDERS, {}, page=page, target=target(page, name, "lb_zt")).text
-    assert state(page, name) == "已配送" and "To: %s@example.com" % member in mails()
-    page = postback(admin, ORDERS, {}, page=page, target=target(page, name, "lb_zt")).text
-    assert state(page, name) == "已结帐" and re.search(r'id="lb_stateJZ">1<', page)
+    name = member(customer)
+    checked(admin, name, {"uczb_je": "50", "bt_czkcz11": "确定"}, "bt_czkcz")
+    number = order(customer, pay="2")
+    page = orders(admin, number)
+    assert state(page, number) == "已确认" and re.search(r'id="count_czk">13<', page)
+    assert "1/1鱼香肉丝饭" in row(page, number)  # the dishes of the order
+    page = postback(admin, ORDERS, {}, page=page, target=target(page, number, "lb_zt")).text
+    assert state(page, number) == "已配送" and "To: %s@mail.example" % name in mails()
+    page = postback(admin, ORDERS, {}, page=page, target=target(page, number, "lb_zt")).text
+    assert state(page, number) == "已结帐" and re.search(r'id="lb_stateJZ">1<', page)
 
 
 def test_state_moves_only_forward_and_settled_stays_for_normal_admin(admin, customer):
@@ -119,7 +102,7 @@ def test_order_list_refresh_block_and_newest_number(admin, customer):
     order(customer)
     page = postback(admin, ORDERS, {"xxkgb_sz3": "45", "Button2": "更改"}).text
     assert 'content="45;url=' in admin.get(url(ORDERS)).text
-    page = postback(admin, ORDERS, {"orderipb_ipV0": "10.6.6.%d" % (uuid.uuid4().int % 250), "bt_jz": "屏蔽"}, page=page).text
+    page = postback(admin, ORDERS, {"orderipb_ipV0": "127.6.6.%d" % (datetime.datetime.now().microsecond % 250), "bt_jz": "屏蔽"}, page=page).text
     assert "成功" in page
     newest = admin.get(url("admin/order/ordernew.aspx?orderb_bm=1")).text.strip()
     assert int(newest) >= 1 and admin.get(url("admin/order/ordernew.aspx?orderb_bm=%d" % (int(newest) + 1))).text.strip() == ""
@@ -132,19 +115,20 @@ def test_history_search_print_and_delete(admin, customer):
     path = "admin/order/orderlslist.aspx"
     page = postback(admin, path, {"keyV1": "all", "tb_key": names[1], "shousuo": "搜索"}).text
     assert listed(page, names[1]) and not listed(page, names[0]) and re.search(r'id="count_xj">13<', page)
+    assert "1/1鱼香肉丝饭" in row(page, names[1])
     page = postback(admin, path, {}, page=page, target=target(page, names[1], "lb_sc")).text
     assert not listed(page, names[1])
     assert listed(admin.get(url(path)).text, names[0])
 
 
 def test_member_history_search_and_print(admin, customer):
-    member = register(customer)
+    owner = member(customer)
     names = [order(customer, building=b) for b in ("科技大厦", "中心广场")]
     for name in names:
         to_history(admin, name)
-    path = "admin/order/uorderlist.aspx?userb_id=%s&userb_name=&page=1" % member
+    path = "admin/order/uorderlist.aspx?userb_id=%s&userb_name=&page=1" % owner
     page = admin.get(url(path)).text
-    assert all(listed(page, n) for n in names)
+    assert all(listed(page, n) for n in names) and "1/1鱼香肉丝饭" in row(page, names[0])
     page = postback(admin, path, {"keyV1": "a.orderb_dz", "tb_key": "中心广场", "shousuo": "搜索"}, page=page).text
     assert listed(page, names[1]) and not listed(page, names[0])  # the search read back from the address applies
     box = re.search(r'name="(rp\$ctl\d+\$cb_orderid)"', page).group(1)
@@ -168,18 +152,18 @@ def checked(admin, member, data, opener=None):
 
 
 def test_members_checked_are_updated_blacklisted_reset_and_deleted(admin, customer):
-    member = register(customer)
-    checked(admin, member, {"KTIP": "开通IP验证"})
-    checked(admin, member, {"userb_zkV0": "0.8", "xgzk": "确定"}, "bt_xgzk11")
-    checked(admin, member, {"userb_jfV0": "15", "xgjf": "确定"}, "bt_zsjf11")
-    page = checked(admin, member, {"uczb_je": "20", "bt_czkcz11": "确定"}, "bt_czkcz")
-    assert re.findall(r"<td>([^<]*)</td>", row(page, member))[4:8] == ["0.8", "15", "20 元", "开通"]
-    page = postback(admin, MEMBERS, {}, page=page, target=target(page, member, "lb_hmd")).text
-    assert "解  除" in row(page, member)
-    page = postback(admin, MEMBERS, {}, page=page, target=target(page, member, "lb_mm")).text
+    name = member(customer)
+    checked(admin, name, {"KTIP": "开通IP验证"})
+    checked(admin, name, {"userb_zkV0": "0.8", "xgzk": "确定"}, "bt_xgzk11")
+    checked(admin, name, {"userb_jfV0": "15", "xgjf": "确定"}, "bt_zsjf11")
+    page = checked(admin, name, {"uczb_je": "20", "bt_czkcz11": "确定"}, "bt_czkcz")
+    assert re.findall(r"<td>([^<]*)</td>", row(page, name))[4:8] == ["0.8", "15", "20 元", "开通"]
+    page = postback(admin, MEMBERS, {}, page=page, target=target(page, name, "lb_hmd")).text
+    assert "解  除" in row(page, name)
+    page = postback(admin, MEMBERS, {}, page=page, target=target(page, name, "lb_mm")).text
     assert "123456" in page
-    postback(admin, MEMBERS, {}, page=page, target=target(page, member, "lb_delete"))
-    assert not listed(members(admin, member), member)
+    postback(admin, MEMBERS, {}, page=page, target=target(page, name, "lb_delete"))
+    assert not listed(members(admin, name), name)
 
 
 def cards(admin, **query):
@@ -196,9 +180,9 @@ def test_cards_made_filtered_disabled_and_topped_up_with_listed_password(admin, 
     page = postback(admin, CARDS + "?zh=" + made[0], {target(page, made[0], "bt_ty"): "停用"}, page=page).text
     assert "停用" in row(cards(admin, zh=made[0]), made[0])
     password = re.search(r"<td>%s</td>\s*<td>(\d+)</td>" % made[1], cards(admin, zh=made[1])).group(1)
-    register(customer)
+    member(customer)
     path = "user_zxcz.aspx?id=51"
-    postback(customer, path, {C + "AccountInput": made[1], C + "PasswordInput": password, C + "TransferButton": "充值"})
+    postback(customer, path, {P + "AccountInput": made[1], P + "PasswordInput": password, P + "TransferButton": "充值"})
     page = cards(admin, zh=made[1])
     assert "已充" in row(page, made[1])  # the listed password is the one that tops up
     page = postback(admin, CARDS + "?zh=" + made[1], {target(page, made[1], "bt_ty"): "停用"}, page=page).text
@@ -209,15 +193,15 @@ def test_cards_made_filtered_disabled_and_topped_up_with_listed_password(admin, 
 
 
 def test_guestbook_filtered_replied_and_deleted(admin, customer):
-    text = "留言" + uid()
-    postback(customer, "message.aspx?id=51", {C + "Message_nameV0": "访客", C + "message_typeV1": "投诉",
-             C + "message_textV0": text, C + "Button1": "提 交"})
+    text = unique("留言")
+    postback(customer, "message.aspx?id=51", {P + "Message_nameV0": "访客", P + "message_typeV1": "投诉",
+             P + "message_textV0": text, P + "Button1": "提 交"})
     path = "admin/bbs/Message.aspx"
     page = postback(admin, path, {"message_typeV1": "投诉", "select": "查看"}).text
     assert listed(page, text)
     assert not listed(postback(admin, path, {"message_typeV1": "建议", "select": "查看"}).text, text)
     page = postback(admin, path, {}, page=page, target=target(page, text, "lb_back")).text
     page = postback(admin, path, {"message_backV0": "已处理" + text[2:], "bt_back": "回复"}, page=page).text
-    assert listed(page, "已处理" + text[2:])
+    assert listed(page, "已处理" + text[2:]) and "已处理" + text[2:] in customer.get(url("message.aspx?id=51")).text
     page = postback(admin, path, {}, page=page, target=target(page, text, "lb_delete")).text
     assert not listed(admin.get(url(path)).text, text)
