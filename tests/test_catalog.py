@@ -4,6 +4,7 @@ import re
 import uuid
 from conftest import url, postback, hidden_fields, unique, alerts, row, target
 from test_orders_admin import order, TOMORROW
+from test_ordering import TOMORROW as TOMORROW_TEXT
 
 DISH, LIST, PACKS, DATES = ("admin/Product/productupdate.aspx", "admin/Product/productmanage.aspx",
                             "admin/Product/productvegptz.aspx", "admin/Product/productdate.aspx")
@@ -92,8 +93,7 @@ def test_closed_sale_date_not_offered(admin, browser):
 
 def test_time_slots_closed_not_offered_and_lunch_dinner_hour(admin, browser):
     slot = "19:4%d" % (uuid.uuid4().int % 10)
-    day = "%d/%d/%d 0:00:00" % (TOMORROW.year, TOMORROW.month, TOMORROW.day)
-    offered = lambda: browser.get(url("kongjian.aspx"), params={"typeid": "1", "value1": "1", "value2": day}).text
+    offered = lambda: browser.get(url("kongjian.aspx"), params={"typeid": "1", "value1": "1", "value2": TOMORROW_TEXT}).text
     page = postback(admin, DATES, {"dtime_nameV0": slot, "tj": "增加"}).text
     assert slot in page.split("(晚餐)")[1] and slot in offered()
     page = postback(admin, DATES, {}, page=page, target=target(page, slot, "dtime")).text
