@@ -1,7 +1,7 @@
 """Customer account, balance, points, guestbook, information pages, download, error page and
 pager fragment, run through the site's own pages and postbacks."""
 import re
-from conftest import url, postback, hidden_fields, mail_to, place_order, unique, alerts, register, member, P
+from conftest import url, postback, hidden_fields, mail_to, place_order, unique, alerts, register, member, execute, P
 from test_orders_admin import settle
 
 
@@ -28,6 +28,8 @@ def test_register_and_login_refusals(browser):
     assert "该用户名已经存在！" in alerts(register(browser, name))
     postback(browser, "about.aspx?id=51", {}, target="ctl00$lb_bt")
     assert "用户名或密码不正确！" in alerts(login(browser, name, "wrong99"))
+    stored = execute("select userb_pwd from userb where userb_id=?", name)[0][0]
+    assert "用户名或密码不正确！" in alerts(login(browser, name, stored))  # the stored hash is no password
     assert browser.cookies.get("username1") is None
 
 

@@ -49,6 +49,11 @@ def test_login_refuses_wrong_code_password_and_other_name(browser):
     assert "验证码不正确" in login(browser, "admin", "admin", code="").text
     assert "不匹配" in login(browser, "admin", "wrong").text
     assert "不匹配" in login(browser, "nobody", "admin").text  # the password alone does not log in
+    page = browser.get(url("admin/login.aspx?type=1")).text
+    code = captcha(browser)
+    postback(browser, "admin/login.aspx?type=1", {"username": "admin", "password": "wrong", "verfiy": code, "Submit1": "登录系统"}, page=page)
+    again = postback(browser, "admin/login.aspx?type=1", {"username": "admin", "password": "admin", "verfiy": code, "Submit1": "登录系统"}, page=page)
+    assert "验证码已超时失效" in again.text  # a code is good for one try
     assert not browser.cookies.get("admin_name")
 
 
@@ -69,6 +74,13 @@ def test_admin_manage_filters_sets_rights_and_deletes(admin):
     postback(admin, path, {"admin_manageVC$2": "003", "admin_manageVC$6": "007", "Button1": "确定"}, page=page)
     page = postback(admin, path, search).text
     assert 'title="007,003"' in row(page, "clerk<")
+    admin.cookies.set("admin_name", "clerk")
+    admin.cookies.set("admincl_id", "0")  # the level comes from the admin's own row, not the cookie
+    page = postback(admin, path, {}, page=page, target=target(page, "editor", "lb_sc")).text
+    assert "权限不足！" in page and ">editor<" in postback(admin, path, search).text
+    admin.cookies.set("admin_name", "admin")
+    admin.cookies.set("admincl_id", "1")
+    page = postback(admin, path, search).text
     page = postback(admin, path, {}, page=page, target=target(page, "editor", "lb_sc")).text
     assert ">editor<" not in postback(admin, path, search).text
 

@@ -89,10 +89,10 @@ def test_state_moves_only_forward_and_settled_stays_for_normal_admin(admin, cust
     assert state(again, name) == "已确认"
     for _ in range(2):
         again = postback(admin, ORDERS, {}, page=again, target=target(again, name, "lb_zt")).text
-    admin.cookies.set("admincl_id", "2")
+    admin.cookies.set("admin_name", "clerk")  # a normal admin, whatever level the cookie admincl_id says
     refused = postback(admin, ORDERS, {}, page=again, target=target(again, name, "lb_qx")).text
     assert "权限不够" in refused and state(orders(admin, name), name) == "已结帐"
-    admin.cookies.set("admincl_id", "1")
+    admin.cookies.set("admin_name", "admin")
     page = orders(admin, name)
     page = postback(admin, ORDERS, {}, page=page, target=target(page, name, "lb_qx")).text
     assert not listed(page, name)
@@ -106,6 +106,7 @@ def test_order_list_refresh_block_and_newest_number(admin, customer):
     assert "成功" in page
     newest = admin.get(url("admin/order/ordernew.aspx?orderb_bm=1")).text.strip()
     assert int(newest) >= 1 and admin.get(url("admin/order/ordernew.aspx?orderb_bm=%d" % (int(newest) + 1))).text.strip() == ""
+    assert "关键字：“&lt;无&gt;“" in postback(admin, ORDERS, {"keyV1": "all", "tb_key": "<无>", "shousuo": "搜索"}).text
 
 
 def test_history_search_print_and_delete(admin, customer):
@@ -119,6 +120,7 @@ def test_history_search_print_and_delete(admin, customer):
     page = postback(admin, path, {}, page=page, target=target(page, names[1], "lb_sc")).text
     assert not listed(page, names[1])
     assert listed(admin.get(url(path)).text, names[0])
+    assert "关键字：＂&lt;无&gt;＂" in postback(admin, path, {"keyV1": "all", "tb_key": "<无>", "shousuo": "搜索"}).text
 
 
 def test_member_history_search_and_print(admin, customer):

@@ -39,11 +39,7 @@ public partial class admin_SystemManage_AdminManage : System.Web.UI.Page
         LinkButton lb = (LinkButton)sender;
         int cl_id=0;
         int admincl_id = 0;
-        string Admin_cl_id = f.cookle_select("admincl_id");
-        if (Admin_cl_id != "" && Admin_cl_id != null)
-        {
-            cl_id = int.Parse(Admin_cl_id);//管理员级别
-        }
+        cl_id = new admincz().admincl_id();//管理员级别
         admincl_id=int.Parse(lb.CommandName);//目标管理员级别
         Response.Write(cl_id.ToString()+"fd"+admincl_id.ToString()); 
         if (lb.ID == "lb_ck")

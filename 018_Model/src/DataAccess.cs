@@ -97,7 +97,7 @@ public class DataAccess
     public static string sqlcomm(Hashtable sl, SqlCommand comm, string commtype)
     {
         // SQLNAME_VVV sets the text, SQLTYPE_VVV "sql" means Text, otherwise StoredProcedure;
-        // other keys over three characters not ending in VVV become "@"+key. Returns "0" (no
+        // other keys not ending in VVV become "@"+key. Returns "0" (no
         // caching), the key (hit) or "VVV"+key (miss).
         string sql = "";
         string parm = "";
@@ -124,7 +124,7 @@ public class DataAccess
             }
             else
             {
-                if (a1.Length > 3 && a1.Substring(a1.Length - 3) != "VVV")
+                if (!a1.EndsWith("VVV"))
                 {
                     comm.Parameters.AddWithValue("@" + a1, va1);
                     parm = parm + "," + a1;
@@ -162,7 +162,7 @@ public class DataAccess
             {
                 // Other requests skip the cache while Clear runs.
                 ht_state = false;
-                ResultCache.Clear();
+                lock (ResultCache.SyncRoot) ResultCache.Clear();
                 ht_state = true;
             }
             return "0";
@@ -206,8 +206,8 @@ public class DataAccess
 
         if (sqlhc.IndexOf("VVV")!=-1)
         {
-            // Null results are cached too; Add throws if the key was stored meanwhile.
-            ResultCache.Add(sqlhc.Replace("VVV",""),rd);
+            // Null results are cached too; a request that stored the same key meanwhile is overwritten.
+            lock (ResultCache.SyncRoot) ResultCache[sqlhc.Replace("VVV","")] = rd;
         }
         return rd;
     }
@@ -279,7 +279,7 @@ public class DataAccess
 
         if (sqlhc.IndexOf("VVV")!=-1)
         {
-            ResultCache.Add(sqlhc.Replace("VVV",""), b);
+            lock (ResultCache.SyncRoot) ResultCache[sqlhc.Replace("VVV","")] = b;
         }
         return b;
     }
@@ -312,7 +312,8 @@ public class DataAccess
     {
         string a = " ";
         SqlCommand comm = conn2().CreateCommand();
-        // This clears ResultCache before the statement runs.
+        // This clears ResultCache before the statement runs, and again once it has run, so rows
+        // read meanwhile are not kept.
         sqlcomm(sl, comm, "update");
         string sql = comm.CommandText;
 
@@ -328,6 +329,7 @@ public class DataAccess
         finally
         {
             conn1(0, comm.Connection);
+            lock (ResultCache.SyncRoot) ResultCache.Clear();
         }
         sql = sql.ToLower();
         if (a.Substring(0, 1) != "0")

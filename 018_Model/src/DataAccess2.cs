@@ -42,13 +42,13 @@ public class DataAccess2
         if (!string.IsNullOrEmpty(upkey))
         {
             upkey1 = upkey + "=@" + upkey;
+            sl.Add(upkey, upkeyvalue);
         }
         if (string.IsNullOrEmpty(where1))
         {
             where1 = " 1=1 ";
         }
         string sql = "select " + select_key + " from " + tablename + " where " + upkey1 + " and " + where1 + " order by " + orderby;
-        sl.Add(upkey, upkeyvalue);
         sl.Add("SQLTYPE_VVV", "sql");
         sl.Add("SQLNAME_VVV", sql);
         sl.Add("SQL_COMMVVV", "dt");
@@ -199,12 +199,12 @@ public class DataAccess2
         if (!string.IsNullOrEmpty(wherekey))
         {
             where = wherekey + " = @" + wherekey;
+            sl.Add(wherekey, wherekeyvalue);
         }
         string sql = "select " + key + " from " + tablename + "  where " + where + " " + where1;
         sl.Add("SQLTYPE_VVV", "sql");
         sl.Add("SQLNAME_VVV", sql);
         sl.Add("SQL_COMMVVV", "sql_one");
-        sl.Add(wherekey, wherekeyvalue);
         object obj = DataAccess.Dispatch(sl);
         if (obj == null)
             return "";
@@ -235,7 +235,7 @@ public class DataAccess2
 
             haschtype = item.Key.ToString();
 
-            if (haschtype.Substring(haschtype.Length - 3) != "VVV")
+            if (!haschtype.EndsWith("VVV"))
             {
                 sqlupdate = sqlupdate + item.Key + "=@" + item.Key + ",";
 
@@ -388,7 +388,7 @@ public class DataAccess2
 
             haschtype = item.Key.ToString();
 
-            if (haschtype.Substring(haschtype.Length - 3) != "VVV")
+            if (!haschtype.EndsWith("VVV"))
             {
                 sqlset = sqlset + item.Key + "=@" + item.Key + ",";
 
@@ -428,7 +428,7 @@ public class DataAccess2
 
             haschtype = item.Key.ToString();
 
-            if (haschtype.Substring(haschtype.Length - 3) != "VVV")
+            if (!haschtype.EndsWith("VVV"))
             {
                 //参数化
                 sqlinsert = sqlinsert + "," + item.Key;
@@ -506,7 +506,6 @@ public class DataAccess2
                     else if (op == "in")
                     {
                         sqlTIAOJIANAND = sqlTIAOJIANAND + " and " + key + " " + op + "(" + colname + ")";
-                        continue;
                     }
                     else
                     {

@@ -364,7 +364,7 @@ public class WebContext
         }
         int rowid = 1;
         int.TryParse(DataAccess2.select_one(_table.orderb, "max(" + _orderb.orderb_bm + ")", "", "", ""), out rowid);
-        randompwd = "00000" + rowid.ToString();
+        randompwd = "00000" + (rowid + 1).ToString();
         dingcanpwd = store_daihao + randompwd.Substring(randompwd.Length - 5);
         return dingcanpwd;
     }
@@ -659,10 +659,7 @@ public class WebContext
     public string user_login(string pwd, string username)
     {
 
-        if (pwd.Length < 30)
-        {
-            pwd = System.Web.Security.FormsAuthentication.HashPasswordForStoringInConfigFile(pwd, "md5");
-        }
+        pwd = System.Web.Security.FormsAuthentication.HashPasswordForStoringInConfigFile(pwd, "md5");
         username = username.ToLower().Replace(" ", "");
         if (sqlcomm.user_login(pwd, username, ClientIp()) == "1")
         {

@@ -27,6 +27,18 @@ public class admincz
         }
     }
     /// <summary>
+    /// 当前管理员（cookie admin_name）在数据库中的级别，数字小的级别高；没有该管理员时为 int.MaxValue
+    /// </summary>
+    public int admincl_id()
+    {
+        int level;
+        if (!int.TryParse(DataAccess2.select_one(_table.admin, _admin.admincl_id, _admin.admin_name, web1.cookle_select(_admin.admin_name), ""), out level))
+        {
+            level = int.MaxValue;
+        }
+        return level;
+    }
+    /// <summary>
     /// 退出
     /// </summary>
     public void login_out()

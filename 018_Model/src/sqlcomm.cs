@@ -38,7 +38,7 @@ public class sqlcomm
     {
         DateTime d_now = DateTime.Now;
         string bkfname = d_now.Year.ToString() + d_now.Month.ToString() + d_now.Day.ToString() +
-            d_now.Month.ToString() + d_now.Hour.ToString() + d_now.Millisecond.ToString() + "DCsystem.bak";
+            d_now.Hour.ToString() + d_now.Minute.ToString() + d_now.Second.ToString() + d_now.Millisecond.ToString() + "DCsystem.bak";
         Hashtable ht_sql1 = new Hashtable();
         ht_sql1.Add("bkpath", datapath);
         ht_sql1.Add("bkfname", bkfname);
@@ -746,20 +746,20 @@ public class sqlcomm
         DateTime dt1 = DateTime.Now;
         string date;
 
-        date = "update date set date_name='" + dt1.Date.ToString() + "' ,date_text ='今天(" + dt1.Date.ToString().Substring(0, 10) + ")' where date_id=1";
+        date = "update date set date_name='" + dt1.Date.ToString() + "' ,date_text ='今天(" + dt1.Date.ToShortDateString() + ")' where date_id=1";
         ht_sql = sql_sl(date, 2);
         ht_tran.Add(1, ht_sql);
 
 
-        date = "update date set date_name='" + dt1.Date.AddDays(1).ToString() + "' ,date_text ='明天(" + dt1.Date.AddDays(1).ToString().Substring(0, 10) + ")' where date_id=2";
+        date = "update date set date_name='" + dt1.Date.AddDays(1).ToString() + "' ,date_text ='明天(" + dt1.Date.AddDays(1).ToShortDateString() + ")' where date_id=2";
         ht_sql = sql_sl(date, 2);
         ht_tran.Add(2, ht_sql);
 
 
-        date = "update date set date_name='" + dt1.Date.AddDays(2).ToString() + "' ,date_text ='后天(" + dt1.Date.AddDays(2).ToString().Substring(0, 10) + ")' where date_id=3";
+        date = "update date set date_name='" + dt1.Date.AddDays(2).ToString() + "' ,date_text ='后天(" + dt1.Date.AddDays(2).ToShortDateString() + ")' where date_id=3";
         ht_sql = sql_sl(date, 2);
         ht_tran.Add(3, ht_sql);
-        DataAccess.ResultCache.Clear();
+        lock (DataAccess.ResultCache.SyncRoot) DataAccess.ResultCache.Clear();
         DataAccess.update_tran(ht_tran);
  
     }

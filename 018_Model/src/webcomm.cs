@@ -159,6 +159,7 @@ public class webcomm
             {
                 if (ctl_HTMLSELECT.Items.FindByValue(type_value) != null)
                 {
+                    ctl_HTMLSELECT.SelectedIndex = -1;
                     ctl_HTMLSELECT.Items.FindByValue(type_value).Selected = true;
                 }
                 return string.Empty;
@@ -267,6 +268,10 @@ public class webcomm
             }
             else
             {
+                if (ctl_RadioButtonList.Items.FindByValue(type_value) != null)
+                {
+                    ctl_RadioButtonList.ClearSelection();
+                }
                 for (int i = 0; i < ctl_RadioButtonList.Items.Count; i++)
                 {
                     if (ctl_RadioButtonList.Items[i].Value == type_value)

@@ -36,7 +36,7 @@ public partial class admin_order_orderlslist : System.Web.UI.Page
             }
             else
             {
-                key.Text = Request["key"];
+                key.Text = HttpUtility.HtmlEncode(Request["key"]);
             }
             string tj = string.IsNullOrEmpty(Request["key"]) ? null : tjsql(f.cookle_select("order_lstj"));
             if (!string.IsNullOrEmpty(tj))
@@ -52,14 +52,14 @@ public partial class admin_order_orderlslist : System.Web.UI.Page
     }
     public string url()
     {
-        return Request.CurrentExecutionFilePath + "?tj=" + HttpUtility.UrlEncode(hfsql_ts.Value) + "&pagesize=" + pagets.SelectedValue + "&key=" + HttpUtility.UrlEncode(key.Text);
+        return Request.CurrentExecutionFilePath + "?tj=" + HttpUtility.UrlEncode(hfsql_ts.Value) + "&pagesize=" + pagets.SelectedValue + "&key=" + HttpUtility.UrlEncode(HttpUtility.HtmlDecode(key.Text));
     }
     void sx()
     {
         int pageSize = 0;
         if (Request["Pagesize"] != null && Request["pagesize"] != "")
         {
-            pageSize = int.Parse(Request["pagesize"]);
+            int.TryParse(Request["pagesize"], out pageSize);
         }
         if (pageSize <= 0) { pageSize = 10; }
         webbs.rp_sx(f.bhorderlist(hfsql_ts.Value,"orderlsb", "1,2,3,4,5,6"), pageSize, itemcount, int.Parse(hfpageindex.Value), this.ddl_page, pageindex, pagecount, prepage, nextpage, rp, url(),pagets);

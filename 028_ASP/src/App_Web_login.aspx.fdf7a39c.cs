@@ -58,7 +58,9 @@ public class login : System.Web.UI.Page, IRequiresSessionState {
 
         if (Session["CheckCode"] != null)
         {
-            if (Session["CheckCode"].ToString() != verfiyy)
+            string checkCode = Session["CheckCode"].ToString();
+            Session.Remove("CheckCode"); // a code is good for one try; the login page draws a new one
+            if (checkCode != verfiyy)
             {
                 Response.Write(webbs.ShowWindow("对不起，你输入的验证码不正确！！", "login.aspx"));
             }

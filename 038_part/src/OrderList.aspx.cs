@@ -48,7 +48,7 @@ public partial class admin_order_orderlist : System.Web.UI.Page
             xxkgb_sz3.Text = Application["xxkgb2xxkgb_sz"].ToString();
             if (Request["key"] != null && Request["key"] != "")
             {
-                key.Text = Request["key"];
+                key.Text = HttpUtility.HtmlEncode(Request["key"]);
             }
             else
             {
@@ -75,7 +75,7 @@ public partial class admin_order_orderlist : System.Web.UI.Page
     }
     public string url()
     {
-        return Request.CurrentExecutionFilePath + "?tj=" + HttpUtility.UrlEncode(hfsql_ts.Value) + "&pagesize=" + pagets.SelectedItem.Value + "&key=" + HttpUtility.UrlEncode(key.Text);
+        return Request.CurrentExecutionFilePath + "?tj=" + HttpUtility.UrlEncode(hfsql_ts.Value) + "&pagesize=" + pagets.SelectedItem.Value + "&key=" + HttpUtility.UrlEncode(HttpUtility.HtmlDecode(key.Text));
     }
     private void sx(string sql)
     {
@@ -86,7 +86,7 @@ public partial class admin_order_orderlist : System.Web.UI.Page
         int pz = 0;
         if (Request["Pagesize"] != null && Request["pagesize"] != "")
         {
-            pz = int.Parse(Request["pagesize"]);
+            int.TryParse(Request["pagesize"], out pz);
         }
         if (pz <= 0)
         {
@@ -180,7 +180,7 @@ public partial class admin_order_orderlist : System.Web.UI.Page
     protected void qxzt(object sender, EventArgs e)
     {
         LinkButton l = (LinkButton)sender;
-        if (int.Parse(l.CommandName) >= 3 && int.Parse(f.cookle_select("Admincl_id")) >= 2)
+        if (int.Parse(l.CommandName) >= 3 && new admincz().admincl_id() >= 2)
         {
 
             xx.Text = webbs.ShowWindow_noback("权限不够！");
