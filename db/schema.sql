@@ -102,7 +102,7 @@ CREATE TABLE bbsztb (
 )
 GO
 CREATE TABLE bbstzb (
-    bbstzb_id int NOT NULL PRIMARY KEY,
+    bbstzb_id bigint NOT NULL PRIMARY KEY,
     bbstzb_name nvarchar(50) NULL,
     bbstzb_text nvarchar(50) NULL,
     bbstzb_zt int NULL,

@@ -62,7 +62,7 @@ def test_permission_control_sends_to_login_and_refuses_missing_right(browser):
     browser.cookies.set("admin_name", "admin")
     browser.cookies.set("admin_manage", "001,007")
     r = browser.get(url("admin/xxkgadmin.aspx"))
-    assert "对不起，您权限不够！！" in r.text
+    assert "对不起，您权限不够！！" in r.text and "xxkgb_textV04" not in r.text  # the page itself is not shown
 
 
 def test_admin_manage_filters_sets_rights_and_deletes(admin):

@@ -119,6 +119,9 @@ def test_menu_snapshot_restored_to_a_day_and_deleted(admin):
     postback(admin, LIMITS, {"ddl_storeid3": "51", "date0": day, "Button4": "删除"})
     page = postback(admin, LIMITS, {"date": day}, target="date").text
     assert "红烧肉饭" not in page.split("智能菜单(")[0]
+    while options(page, "vegsell_idV1"):
+        page = postback(admin, LIMITS, {"vegsell_idV1": options(page, "vegsell_idV1")[0], "Button2": "删除该智能菜单"}, page=page).text
+    assert "日期(%s)" % day in postback(admin, LIMITS, {"date": day, "shousuo": "恢复"}, page=page).text  # no snapshot to restore
 
 
 def test_limits_copied_to_the_same_store_refused(admin):

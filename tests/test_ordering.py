@@ -80,6 +80,7 @@ def test_balance_payment_needs_a_member_with_enough_money(browser, admin):
 def test_orders_refused_by_the_stock_the_time_and_the_address(browser):
     today = datetime.date.today()
     assert "剩余数量不足" in alerts(place_order(browser, unique("客"), veg="2V_V_V99"))[0]
+    assert "订单没有提交，请重新点菜！" in alerts(place_order(browser, unique("客"), veg="2V_V_V99", pay="1"))
     assert "请您重新选择送餐时间" in alerts(place_order(browser, unique("客"), date="%d/%d/%d" % (today.year, today.month, today.day), time="00:01"))[0]
     assert "不在该分店服务范围" in alerts(place_order(browser, unique("客"), dz="别的大厦|1楼"))[0]
 
@@ -97,6 +98,8 @@ def test_order_from_a_blocked_ip_is_refused(browser, admin):
 
 def test_delivery_address_from_area_building_and_floor_fills_the_order_form(browser):
     page = browser.get(url("dz.aspx?id=51&name=赵六&dh=13911112222")).text
+    browser.get(url("dz.aspx?id="))
+    assert browser.cookies.get("userxxb_store") == "51"  # a visit without a store keeps the chosen one
     assert "近区订餐满10元起送" in page and page.index("阳光花园") > page.index("远区订餐满30元")
     target = re.search(r"__doPostBack\(&#39;([^&]+)&#39;,&#39;&#39;\)\">科技大厦<", page).group(1)
     page = postback(browser, "dz.aspx?id=51&name=赵六&dh=13911112222", {}, page=page, target=target)

@@ -133,6 +133,7 @@ def test_member_history_search_and_print(admin, customer):
     assert all(listed(page, n) for n in names) and "1/1鱼香肉丝饭" in row(page, names[0])
     page = postback(admin, path, {"keyV1": "a.orderb_dz", "tb_key": "中心广场", "shousuo": "搜索"}, page=page).text
     assert listed(page, names[1]) and not listed(page, names[0])  # the search read back from the address applies
+    assert "关键字：＂&lt;无&gt;＂" in postback(admin, path, {"keyV1": "all", "tb_key": "<无>", "shousuo": "搜索"}).text
     box = re.search(r'name="(rp\$ctl\d+\$cb_orderid)"', page).group(1)
     printed = postback(admin, path, {box: "on", "daying": "打印预览"}, page=page)
     assert HISTORY in printed.url and names[1] in printed.text
@@ -164,8 +165,10 @@ def test_members_checked_are_updated_blacklisted_reset_and_deleted(admin, custom
     assert "解  除" in row(page, name)
     page = postback(admin, MEMBERS, {}, page=page, target=target(page, name, "lb_mm")).text
     assert "123456" in page
+    assert "您所设置用户是:" in postback(admin, MEMBERS, {"hfid": "", "bt_xgzk11": "x"}, page=page).text  # none checked
     postback(admin, MEMBERS, {}, page=page, target=target(page, name, "lb_delete"))
     assert not listed(members(admin, name), name)
+    assert re.search(r'id="orderb_jeV2"[^>]*>13<', place_order(customer, unique("客")))  # its login cookie is left
 
 
 def cards(admin, **query):

@@ -27,13 +27,13 @@ public partial class admin_order_uorderlist :Page
          
          
             if (Request["userb_id"] != null)
-                userb_idV2.Text = Request["userb_id"] + Request["userb_name"];
+                userb_idV2.Text = HttpUtility.HtmlEncode(Request["userb_id"] + Request["userb_name"]);
       
-            if (Request["tj"] != null && Request["tj"] != "")
-                hfsql_ts.Value = Request["tj"];
+            if (Request["tj"] != null && Request["tj"] != "" && Session["utj"] != null)
+                hfsql_ts.Value = Session["utj"].ToString();//查询条件存在服务器端，地址里的tj只表示有查询
 
             if (Request["key"] != null && Request["key"] != "")
-                key.Text = Request["key"];
+                key.Text = HttpUtility.HtmlEncode(Request["key"]);
    
             string userfilter = " and a.userb_id='" + Request["userb_id"].Trim().Replace("'", "''") + "'";
             if (!hfsql_ts.Value.StartsWith(userfilter)) hfsql_ts.Value = userfilter + hfsql_ts.Value;
@@ -48,7 +48,7 @@ public partial class admin_order_uorderlist :Page
         return Request.CurrentExecutionFilePath +
         "?tj=" + HttpUtility.UrlEncode(hfsql_ts.Value) +
         "&pagesize=" + pagets.SelectedValue +
-        "&key=" + HttpUtility.UrlEncode(key.Text) +
+        "&key=" + HttpUtility.UrlEncode(HttpUtility.HtmlDecode(key.Text)) +
         "&userb_id=" + HttpUtility.UrlEncode(Request["userb_id"]) +
         "&userb_name=" + HttpUtility.UrlEncode(Request["userb_name"]);
     }
@@ -60,7 +60,7 @@ public partial class admin_order_uorderlist :Page
 
         int pagesize=0;
         if (Request["Pagesize"] != null && Request["pagesize"] != "")
-            pagesize = int.Parse(Request["pagesize"]);
+            int.TryParse(Request["pagesize"], out pagesize);
 
         if (pagesize <= 0)
             pagesize = 10;
@@ -153,6 +153,7 @@ public partial class admin_order_uorderlist :Page
         str_sql = str_sql + " order by " + orderby.SelectedValue;
 
         hfsql_ts.Value = str_sql;
+        Session["utj"] = str_sql;
         key.Text = orderb_date1.Text + " 至 " + orderb_date2.Text + "  " + dtime_V1.SelectedItem.Text + "  " + storegs_V1.SelectedItem.Text + "  ";
 
         key.Text = key.Text + orderby.SelectedItem.Text +"    "+orderztbV1.SelectedItem.Text+"    "+ keyV1.SelectedItem.Text + " 关键字：＂" + tb_key.Text + "＂　　订单列表";

@@ -66,7 +66,10 @@ public partial class admin_Product_vegset : System.Web.UI.Page
     }
     protected void shousuo_Click(object sender, EventArgs e)
     {
-        f.vegsell_insert(date.Text, vegsell_idV1.SelectedItem.Text);
+        if (!string.IsNullOrEmpty(vegsell_idV1.Text))
+        {
+            f.vegsell_insert(date.Text, vegsell_idV1.SelectedItem.Text);
+        }
         bindata_date();
     }
     public string tr_set(object obj)

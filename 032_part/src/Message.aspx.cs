@@ -35,6 +35,7 @@ public partial class admin_bbs_Message : System.Web.UI.Page
         catch
         {
             page = 0;
+            hfpageidex.Value = "0";
         }
         // The branch list is filled only on first load, so the chosen branch stays selected across
         // postbacks.

@@ -33,7 +33,10 @@ public class DeliveryAddressPage : System.Web.UI.Page, System.Web.SessionState.I
             StoreRepeater.DataSource=dataHelper.bqstoredssx_select( Request["id"]);
             StoreRepeater.DataBind();
 
-            dataHelper.cookle_init("userxxb_store", Request["id"], 450000);
+            if (!string.IsNullOrEmpty(Request["id"]))
+            {
+                dataHelper.cookle_init("userxxb_store", Request["id"], 450000);
+            }
         }
 
         }

@@ -33,10 +33,11 @@ public partial class admin_ause_usermanage : System.Web.UI.Page
         catch
         {
             page = 0;
+            hfpageidex.Value = "0";
         }
         if (!IsPostBack)
         {
-            hfsql_ts.Value = orderby1;
+            ViewState["sql_ts"] = orderby1;
             webbs.dropdowncx(storegs_V1,3);
             webbs.dropdown(userlxb_idV1, "userlxb", "", "", "order by userlxb_id", "全部类型");
             sx();
@@ -95,7 +96,7 @@ public partial class admin_ause_usermanage : System.Web.UI.Page
         }
 
         sql = sql + " order by " + orderby.SelectedValue;
-        hfsql_ts.Value = sql;
+        ViewState["sql_ts"] = sql;
         sx();
     }
     #region sx 刷新
@@ -104,7 +105,7 @@ public partial class admin_ause_usermanage : System.Web.UI.Page
     /// </summary>
     protected void sx()
     {
-        DataTable dt = DataAccess2.select_table(tablename, "", "", hfsql_ts.Value);
+        DataTable dt = DataAccess2.select_table(tablename, "", "", (string)ViewState["sql_ts"]);
         aaa_cpVsmt_idB_IDV1V0.PageSize = int.Parse(DropDownList1.Text);
         aaa_cpVsmt_idB_IDV1V0.PageIndex = int.Parse(hfpageidex.Value);
         aaa_cpVsmt_idB_IDV1V0.DataSource = dt;
@@ -221,7 +222,7 @@ public partial class admin_ause_usermanage : System.Web.UI.Page
     }
     public void xsyhid(Label lb)
     {
-        string[] ids = hfid.Value.Substring(0, hfid.Value.Length - 1).Split(',');
+        string[] ids = hfid.Value.TrimEnd(',').Split(',');
         for (int j = 0; j < ids.Length; j++)
         {
             ids[j] = sqlnum(ids[j]);
@@ -322,12 +323,10 @@ public partial class admin_ause_usermanage : System.Web.UI.Page
             if (lb.CommandName == "False")
             {
                 xx.Text = DataAccess2.update_one(tablename, lb.CommandArgument, "userb_zt", "1");
-                xx.Text = lb.CommandName;
             }
             else
             {
                 xx.Text = DataAccess2.update_one(tablename, lb.CommandArgument, "userb_zt", "0");
-                xx.Text = lb.CommandName;
             }
         }
 

@@ -49,6 +49,7 @@ public partial class inc_session : System.Web.UI.UserControl
         if (f.cookle_select("admin_manage").IndexOf(flag) == -1)
         {
             this.Response.Write(webbs.ShowWindow("对不起，您权限不够！！"));
+            this.Response.End();
         }
     }
 

@@ -681,7 +681,7 @@ public partial class admin_xxkgadmin : global::System.Web.UI.Page {
             // The stored path is relative to the site and has no leading slash. If the call
             // returns "logo.png", the box holds "images/logo.png". The path is only filled in; it
             // is saved later by bt_10 through the div10 group.
-            xxkgb_textV010.Text = "images/" + webbs.wjsc(ref ful, Server.MapPath("~/images"));
+            xxkgb_textV010.Text = "images/" + fileName;
         }
     }
 }

@@ -215,7 +215,7 @@ public class admin_Product_productdate : System.Web.UI.Page, System.Web.SessionS
     /// </summary>
     public string dtime_name(object name, object zt)
     {
-        if (zt != null)
+        if (zt != null && zt != DBNull.Value)
         {
             if (Convert.ToBoolean(zt))
             {

@@ -51,8 +51,11 @@ public partial class DishOrderPage : System.Web.UI.Page
                 if (!string.IsNullOrEmpty(f.cookle_select("username1")))
                 {
                     dt = DataAccess2.select_table("userb", "userb_id", f.cookle_select("username1"));
-                    userb_zhV2.Text = dt.Rows[0]["userb_zh"].ToString();
-                    orderb_zkV2.Text = dt.Rows[0]["userb_zk"].ToString();
+                    if (dt.Rows.Count > 0)
+                    {
+                        userb_zhV2.Text = dt.Rows[0]["userb_zh"].ToString();
+                        orderb_zkV2.Text = dt.Rows[0]["userb_zk"].ToString();
+                    }
                 }
 
                 dt = f.GetDcTable(Request["veg"], orderb_jeV2);
@@ -106,6 +109,10 @@ public partial class DishOrderPage : System.Web.UI.Page
         if (opaytypeV16.SelectedValue == null || opaytypeV16.SelectedValue == string.Empty)
         {
             EmptyLabel.Text = webbs.ShowWindow("请您选择付款方式！");
+        }
+        else if (orderb_zkjeV2.Text == "")
+        {
+            EmptyLabel.Text = webbs.ShowWindow("订单没有提交，请重新点菜！");
         }
         else
         {
