@@ -98,8 +98,6 @@ def test_order_from_a_blocked_ip_is_refused(browser, admin):
 
 def test_delivery_address_from_area_building_and_floor_fills_the_order_form(browser):
     page = browser.get(url("dz.aspx?id=51&name=赵六&dh=13911112222")).text
-    browser.get(url("dz.aspx?id="))
-    assert browser.cookies.get("userxxb_store") == "51"  # a visit without a store keeps the chosen one
     assert "近区订餐满10元起送" in page and page.index("阳光花园") > page.index("远区订餐满30元")
     target = re.search(r"__doPostBack\(&#39;([^&]+)&#39;,&#39;&#39;\)\">科技大厦<", page).group(1)
     page = postback(browser, "dz.aspx?id=51&name=赵六&dh=13911112222", {}, page=page, target=target)

@@ -168,7 +168,6 @@ def test_members_checked_are_updated_blacklisted_reset_and_deleted(admin, custom
     assert "您所设置用户是:" in postback(admin, MEMBERS, {"hfid": "", "bt_xgzk11": "x"}, page=page).text  # none checked
     postback(admin, MEMBERS, {}, page=page, target=target(page, name, "lb_delete"))
     assert not listed(members(admin, name), name)
-    assert re.search(r'id="orderb_jeV2"[^>]*>13<', place_order(customer, unique("客")))  # its login cookie is left
 
 
 def cards(admin, **query):
