@@ -262,8 +262,8 @@ public partial class admin_order_uorderlist :Page
     protected void 返回_Click(object sender, EventArgs e)
     {
         int page = 0;
-        if (Request["page"] != null && Request["page"] != "")
-             page= int.Parse(Request["page"])-1;
+        if (int.TryParse(Request["page"], out page))
+             page= page-1;
           
 
         Response.Redirect("~/admin/ause/usermanage.aspx?page=" + page);
