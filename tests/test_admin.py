@@ -76,11 +76,11 @@ def test_admin_manage_filters_sets_rights_and_deletes(admin):
     assert 'title="007,003"' in row(page, "clerk<")
     admin.cookies.set("admin_name", "clerk")
     admin.cookies.set("admincl_id", "0")  # the level comes from the admin's own row, not the cookie
-    page = postback(admin, path, {}, page=page, target=target(page, "editor", "lb_sc")).text
-    assert "权限不足！" in page and ">editor<" in postback(admin, path, search).text
+    refused = postback(admin, path, {}, page=page, target=target(page, "editor", "lb_sc")).text
+    page = postback(admin, path, search).text
+    assert "权限不足！" in refused and ">editor<" in page
     admin.cookies.set("admin_name", "admin")
     admin.cookies.set("admincl_id", "1")
-    page = postback(admin, path, search).text
     page = postback(admin, path, {}, page=page, target=target(page, "editor", "lb_sc")).text
     assert ">editor<" not in postback(admin, path, search).text
 

@@ -15,9 +15,9 @@ public partial class PasswordRecoveryPage : System.Web.UI.Page
     {
        string mm= DataAccess2.select_one("userb", "userb_mail", mail.Text);
        string s1 = webbs.random(6);
-       string old = DataAccess2.select_one("userb", "userb_pwd", mail.Text);
        if (!string.IsNullOrEmpty(mm))
        {
+           string old = DataAccess2.select_one("userb", "userb_pwd", mail.Text);
            if (DataAccess2.update_one("userb", mail.Text,"userb_pwd", webbs.md5(s1)).IndexOf("成功") != -1)
            {
                if (webbs.adminsend("亲爱的用户您的新密码是：" + s1, Application["xxkgb3xxkgb_text"].ToString() + "找回密码", mm))

@@ -64,6 +64,15 @@ public class DataAccess
     public static bool ht_state = true;
 
     /// <summary>
+    /// Empties ResultCache; writers call it before and again after their statements run, so rows
+    /// read meanwhile are not kept.
+    /// </summary>
+    public static void ClearResultCache()
+    {
+        lock (ResultCache.SyncRoot) ResultCache.Clear();
+    }
+
+    /// <summary>
     /// 1 opens a closed connection; any other value closes and disposes only an open one, so
     /// repeated closes do nothing.
     /// </summary>
@@ -162,7 +171,7 @@ public class DataAccess
             {
                 // Other requests skip the cache while Clear runs.
                 ht_state = false;
-                lock (ResultCache.SyncRoot) ResultCache.Clear();
+                ClearResultCache();
                 ht_state = true;
             }
             return "0";
@@ -305,6 +314,7 @@ public class DataAccess
         finally
         {
             conn1(0, comm.Connection);
+            ClearResultCache();
         }
         return returnvalue;
     }
@@ -312,8 +322,7 @@ public class DataAccess
     {
         string a = " ";
         SqlCommand comm = conn2().CreateCommand();
-        // This clears ResultCache before the statement runs, and again once it has run, so rows
-        // read meanwhile are not kept.
+        // This clears ResultCache before the statement runs.
         sqlcomm(sl, comm, "update");
         string sql = comm.CommandText;
 
@@ -329,7 +338,7 @@ public class DataAccess
         finally
         {
             conn1(0, comm.Connection);
-            lock (ResultCache.SyncRoot) ResultCache.Clear();
+            ClearResultCache();
         }
         sql = sql.ToLower();
         if (a.Substring(0, 1) != "0")
@@ -390,6 +399,7 @@ public class DataAccess
         finally
         {
             conn1(0, comm.Connection);
+            ClearResultCache();
         }
         return a;
     }

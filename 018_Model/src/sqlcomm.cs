@@ -759,7 +759,7 @@ public class sqlcomm
         date = "update date set date_name='" + dt1.Date.AddDays(2).ToString() + "' ,date_text ='后天(" + dt1.Date.AddDays(2).ToShortDateString() + ")' where date_id=3";
         ht_sql = sql_sl(date, 2);
         ht_tran.Add(3, ht_sql);
-        lock (DataAccess.ResultCache.SyncRoot) DataAccess.ResultCache.Clear();
+        DataAccess.ClearResultCache();
         DataAccess.update_tran(ht_tran);
  
     }
