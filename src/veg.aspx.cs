@@ -117,8 +117,8 @@ public class admin_order_veg : System.Web.UI.Page, System.Web.SessionState.IRequ
                         + ("&print=1&text=" + key.Text))));
     }
     
-    public string timesell(object ob, string type) {
-        return (f.bhvegsellcount_time(storegs_V1.SelectedValue, ob.ToString(), dateV1.SelectedItem.Text, dtime_V1.SelectedValue, type)).ToString();
+    public string timesell(object veg_id, string type) {
+        return (f.bhvegsellcount_time(storegs_V1.SelectedValue, veg_id.ToString(), dateV1.SelectedItem.Text, dtime_V1.SelectedValue, type)).ToString();
     }
     private WebContext f = new WebContext();
 }
