@@ -4,7 +4,7 @@ namespace ASP {
     using System.Web.UI;
 
     /// <summary>
-    /// Compiled form of ~/admin/inc/session.ascx (029 markup over the merged inc_session); the
+    /// Compiled form of ~/admin/inc/session.ascx; the
     /// admin pages create it with new and set Flag before its Page_Load checks the rights.
     /// </summary>
     public class admin_inc_session_ascx : global::inc_session {
