@@ -35,7 +35,7 @@ public partial class AddressSelectionPage : System.Web.UI.Page
     protected void dz_click(object sender, EventArgs e)
     {
         storegs_orderV2.Text = storegs_text0.Text;
-        string text = "";
+        string louceng = "";
         string cooklevalue = "";
         LinkButton lbtn = (LinkButton)sender;
 
@@ -51,14 +51,14 @@ public partial class AddressSelectionPage : System.Web.UI.Page
             // Pads one-digit floors, so floor "6" with room "A 101" becomes "06楼A101".
             if (storegs_text0.Text.Trim().Length == 1)
             {
-                text = "0" + storegs_text0.Text;
+                louceng = "0" + storegs_text0.Text;
             }
             else
             {
-                text = storegs_text0.Text;
+                louceng = storegs_text0.Text;
             }
             //,查询数据库.存储数据.
-            storegs_textV0.Text = text + "楼" + storegs_textV0.Text.Replace(" ", "");
+            storegs_textV0.Text = louceng + "楼" + storegs_textV0.Text.Replace(" ", "");
             
                 storeds_idV2.Text = Request["storedsid"] ;
                 cooklevalue = StoreNameField.Value + "|" + storegs_textV0.Text;
