@@ -5,7 +5,7 @@ namespace Model
         public const string CommandKey = "SQL_COMMVVV";
         public const string _sql_one = "sql_one";
         public const string _sql_exists = "sql_exists";
-        public const string DataTableKey = "dt";
+        public const string _dt = "dt";
         public const string _pro_return1true_one = "pro_return1true_one";
         public const string _update_int = "update_int";
         public const string _update_tran= "update_tran";
