@@ -354,7 +354,6 @@ public class WebContext
     public string storeid_random(string storeid, string date)
     {
         string randompwd = "";
-        DateTime dt = DateTime.Now;
         string dingcanpwd = "";
         string store_daihao;
         store_daihao = DataAccess2.select_one("store", "store_daihao", storeid);
