@@ -31,9 +31,7 @@ public partial class admin_Product_vegset : System.Web.UI.Page
     }
     public void date_init(DropDownList ddl)
     {
-        DateTime d;
-        DateTime d2 = DateTime.Now;
-        d = d2.Date;
+        DateTime d = DateTime.Now.Date;
         for (int i = 0; i < 7; i++)
         {
             ddl.Items.Add(d.AddDays(i).ToShortDateString());
