@@ -12,7 +12,7 @@ public partial class admin_order_orderlslist : System.Web.UI.Page
     public string aaa = "";
     protected void Page_Load(object sender, EventArgs e)
     {
-        (Session1 as inc_session).Flag = "001";
+        Session1.Flag = "001";
         if (!IsPostBack)
         {
             webbs.dropdowncx(dtime_V1, 2);
