@@ -100,8 +100,8 @@ public partial class admin_order_orderlslist : System.Web.UI.Page
     private string tjsql(string date1, string date2, string dtime, string store, string keyField, string keyWord, string sort)
     {
         String sql_ts = "";
-        string sqltj9 = "";
-        string sqltj10 = "";
+        string sqltj_key = "";
+        string sqltj_dtime = "";
         string keyText = keyWord.Replace("'", "''");
         if (date1 != "")
         {
@@ -117,14 +117,14 @@ public partial class admin_order_orderlslist : System.Web.UI.Page
             if (dt == null) return null;
             if (dt.Text.IndexOf("--") != -1)
             {
-                sqltj10 = "select dtime_name from dtime where dtime_zt=1 and dtime_swxw=" + dt.Value;
+                sqltj_dtime = "select dtime_name from dtime where dtime_zt=1 and dtime_swxw=" + dt.Value;
             }
             else
             {
-                sqltj10 = "'" + dt.Value.Replace("'", "''") + "'";
+                sqltj_dtime = "'" + dt.Value.Replace("'", "''") + "'";
             }
 
-            sql_ts = sql_ts + " and dtime_name in(" + sqltj10 + ")";
+            sql_ts = sql_ts + " and dtime_name in(" + sqltj_dtime + ")";
         }
         if (store != "")
         {
@@ -138,12 +138,12 @@ public partial class admin_order_orderlslist : System.Web.UI.Page
             {
                 for (int i = 1; i < keyV1.Items.Count; i++)
                 {
-                    sqltj9 = keyV1.Items[i].Value + " like '%" + keyText + "%' or " + sqltj9;
+                    sqltj_key = keyV1.Items[i].Value + " like '%" + keyText + "%' or " + sqltj_key;
                 }
-                if (sqltj9.Trim().Length > 0)
+                if (sqltj_key.Trim().Length > 0)
                 {
-                    sqltj9 = sqltj9.Trim().Substring(0, sqltj9.Length - 3);
-                    sql_ts = sql_ts + " and (" + sqltj9 + ")";
+                    sqltj_key = sqltj_key.Trim().Substring(0, sqltj_key.Length - 3);
+                    sql_ts = sql_ts + " and (" + sqltj_key + ")";
                 }
             }
             else
