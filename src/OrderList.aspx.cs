@@ -34,14 +34,14 @@ public partial class admin_order_orderlist : System.Web.UI.Page
             webbs.ddl_date(dateV1, -2);
 
             hfpageindex.Value = "1";
-            int pagesize1 = 10;
-            if (int.TryParse(Request["pagesize"], out pagesize1))
+            int pnum = 10;
+            if (int.TryParse(Request["pagesize"], out pnum))
             {
-                webbs.ddl_select(pagets, pagesize1.ToString(), pagesize1.ToString());
+                webbs.ddl_select(pagets, pnum.ToString(), pnum.ToString());
             }
-            if (int.TryParse(Request["page"], out pagesize1))
+            if (int.TryParse(Request["page"], out pnum))
             {
-                hfpageindex.Value = pagesize1.ToString();
+                hfpageindex.Value = pnum.ToString();
             }
             key.Text = dateV1.SelectedItem.Value.Trim().Substring(0, dateV1.SelectedItem.Value.IndexOf(" ") + 1) + "  " + dtime_V1.SelectedItem.Text + "  " + storegs_V1.SelectedItem.Text + "  ";
             key.Text = key.Text + orderby.SelectedItem.Text + "    " + orderztbV1.SelectedItem.Text + "    " + keyV1.SelectedItem.Text + " 关键字：＂" + tb_key.Text + "＂　　订单列表";
