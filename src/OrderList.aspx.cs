@@ -246,21 +246,21 @@ public partial class admin_order_orderlist : System.Web.UI.Page
     #endregion
     public string zk(object obj)
     {
-        double i = 1;
+        double zk = 1;
 
         try
         {
-            i = double.Parse(obj.ToString());
+            zk = double.Parse(obj.ToString());
         }
         catch
         {
-            i = 1;
+            zk = 1;
         }
-        if (i == 1)
+        if (zk == 1)
         {
             return "无";
         }
-        return (i * 10).ToString();
+        return (zk * 10).ToString();
     }
     #region 直接录单
     protected void bt_jz_Click(object sender, EventArgs e)
