@@ -196,16 +196,16 @@ public partial class admin_ause_usermanage : System.Web.UI.Page
             else if (bt.ID == bt_czkcz11.ID)
             {
 
-                string st2 = hfid.Value;
-                string st3 = "";
-                st3 = st2.Substring(0, st2.Length - 1);
+                string hfids = hfid.Value;
+                string idlist = "";
+                idlist = hfids.Substring(0, hfids.Length - 1);
                 Hashtable param = new Hashtable();
-                param.Add("@userb_idd1", st3);
+                param.Add("@userb_idd1", idlist);
                 param.Add("@uczb_je", uczb_je.Text);
-                string[] aa = st3.Split(',');
-                foreach (string a in aa)
+                string[] ids = idlist.Split(',');
+                foreach (string userb_idd1 in ids)
                 {
-                    xx.Text = f.admin_uczbUpdate(a, uczb_je.Text, "");
+                    xx.Text = f.admin_uczbUpdate(userb_idd1, uczb_je.Text, "");
                 }
 
                 uczb_je.Text = "";
