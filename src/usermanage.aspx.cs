@@ -272,8 +272,8 @@ public partial class admin_ause_usermanage : System.Web.UI.Page
     }
     public string ipzt(Object ob)
     {
-        int aa = Convert.ToInt32(ob);
-        if (aa == 1)
+        int zt = Convert.ToInt32(ob);
+        if (zt == 1)
         {
             return "开通";
         }
@@ -284,14 +284,14 @@ public partial class admin_ause_usermanage : System.Web.UI.Page
     }
     public string userbzh(Object ob)
     {
-        double aa = Convert.ToDouble(ob);
-        if (aa == 0)
+        double je = Convert.ToDouble(ob);
+        if (je == 0)
         {
             return "<font color='Silver'>无</font>";
         }
         else
         {
-            return aa.ToString() + " 元";
+            return je.ToString() + " 元";
         }
     }
     protected void Button3_Click(object sender, EventArgs e)
