@@ -167,26 +167,26 @@ public partial class admin_order_uorderlist :Page
     protected void Button1_Click(object sender, EventArgs e)
     {
         CheckBox cb = new CheckBox();
-        string aa="";
+        string ids="";
         for (int i = 0; i < rp.Items.Count; i++)
         {
             cb = (CheckBox)rp.Items[i].FindControl("cb_orderid");
             if (cb.Checked)
-                aa = aa + cb.ToolTip + ",";
+                ids = ids + cb.ToolTip + ",";
         }
-        if (aa.Length > 0)
-            aa = aa.Substring(0, aa.Length - 1);
+        if (ids.Length > 0)
+            ids = ids.Substring(0, ids.Length - 1);
 
         Button b1 = (Button)sender;
         b1.Attributes.Add("onclick", "this.form.target='_newName'");
 
         if (b1.ID == daying.ID)
         {
-            Response.Redirect(url().Replace("uorderlist.aspx", "orderlsdy.aspx")+"&dy=0&id=" + aa);
+            Response.Redirect(url().Replace("uorderlist.aspx", "orderlsdy.aspx")+"&dy=0&id=" + ids);
         }
         else if (b1.ID == daying0.ID)
         {
-            Response.Redirect(url().Replace("uorderlist.aspx", "orderlsdy.aspx") + "&dy=1&id=" + aa);
+            Response.Redirect(url().Replace("uorderlist.aspx", "orderlsdy.aspx") + "&dy=1&id=" + ids);
         }
         
     }
