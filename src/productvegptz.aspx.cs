@@ -56,20 +56,20 @@ public partial class admin_Product_productvegptz : System.Web.UI.Page
     //修改-删除 样式
     protected void cz_click(object sender, EventArgs e)
     {
-        LinkButton xx = (LinkButton)sender;
-        if (xx.ID == "xg")
+        LinkButton lb = (LinkButton)sender;
+        if (lb.ID == "xg")
         {
-            if (xx.Text.IndexOf("修改") != -1)
+            if (lb.Text.IndexOf("修改") != -1)
             {
                 tj.Text = "修改";
-                tj.CommandName = xx.CommandName;
-                webcomm.select_init(div1, xx.CommandName);
+                tj.CommandName = lb.CommandName;
+                webcomm.select_init(div1, lb.CommandName);
                 cbl_setvalue();
             }
         }
-        else if (xx.ID == "sc")
+        else if (lb.ID == "sc")
         {
-            DataAccess2.delete_one(tablename, xx.CommandName);
+            DataAccess2.delete_one(tablename, lb.CommandName);
         }
         sx();
     }
