@@ -5,16 +5,16 @@ public class main : System.Web.UI.Page, System.Web.SessionState.IRequiresSession
     public string LoginUser;
     protected System.Web.Profile.DefaultProfile Profile {
         get {
-            return (System.Web.Profile.DefaultProfile)(object)this.Context.Profile;
+            return (System.Web.Profile.DefaultProfile)this.Context.Profile;
         }
     }
     protected ASP.global_asax ApplicationInstance {
         get {
-            return (ASP.global_asax)(object)this.Context.ApplicationInstance;
+            return (ASP.global_asax)this.Context.ApplicationInstance;
         }
     }
     protected void Page_Load(object sender, System.EventArgs e) {
-        ((inc_session)session1).Flag = "000";
+        session1.Flag = "000";
         // Cookie values come from the client, so the text is HTML-encoded before it becomes the
         // label text.
         admin_typename.Text = System.Web.HttpUtility.HtmlEncode(webUtil.cookle_select("admin_name"));
@@ -49,7 +49,7 @@ namespace ASP {
         private System.Web.UI.WebControls.Label __BuildControladmin_typename() {
             System.Web.UI.WebControls.Label label = new System.Web.UI.WebControls.Label();
             admin_typename = label;
-            label.ApplyStyleSheetSkin((System.Web.UI.Page)this);
+            label.ApplyStyleSheetSkin(this);
             label.ID = "admin_typename";
             return label;
         }
@@ -57,8 +57,8 @@ namespace ASP {
         private admin_inc_session_ascx __BuildControlsession1() {
             admin_inc_session_ascx control = new admin_inc_session_ascx();
             session1 = control;
-            ((System.Web.UI.UserControl)control).InitializeAsUserControl(this.Page);
-            ((System.Web.UI.Control)control).ID = "session1";
+            control.InitializeAsUserControl(this.Page);
+            control.ID = "session1";
             return control;
         }
         [System.Diagnostics.DebuggerNonUserCode]
@@ -68,9 +68,9 @@ namespace ASP {
             form.ID = "form1";
             System.Web.UI.WebControls.Label typeLabel = __BuildControladmin_typename();
             System.Web.UI.IParserAccessor parser = form;
-            parser.AddParsedSubObject((object)typeLabel);
+            parser.AddParsedSubObject(typeLabel);
             admin_inc_session_ascx sessionControl = __BuildControlsession1();
-            parser.AddParsedSubObject((object)sessionControl);
+            parser.AddParsedSubObject(sessionControl);
             form.SetRenderMethodDelegate(new System.Web.UI.RenderMethod(__Renderform1));
             return form;
         }
@@ -92,10 +92,10 @@ namespace ASP {
             System.Web.UI.IParserAccessor parser = __ctrl;
             // Opening markup of 1122 characters, taken from the page's string resource starting at
             // offset 0.
-            parser.AddParsedSubObject((object)this.CreateResourceBasedLiteralControl(0, 1122, false));
+            parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(0, 1122, false));
             System.Web.UI.HtmlControls.HtmlForm form = __BuildControlform1();
-            parser.AddParsedSubObject((object)form);
-            parser.AddParsedSubObject((object)new System.Web.UI.LiteralControl("\r\n</body>\r\n</html>\r\n"));
+            parser.AddParsedSubObject(form);
+            parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n</body>\r\n</html>\r\n"));
         }
         [System.Diagnostics.DebuggerNonUserCode]
         protected override void FrameworkInitialize() {
