@@ -94,8 +94,7 @@ namespace ASP {
                     "left:0px; border-right: 0px;\">\r\n    <span style=\"color:Red;\">\r\n    ");
             @__ctrl.SetStaticString(1, "\r\n     </span>\r\n      \r\n      </td>\r\n  </tr>\r\n  <tr>\r\n    <td > \r\n    <span style=\"" +
                     "margin-left:5px;\">\r\n       ");
-            System.EventHandler @__eventHandler = new System.EventHandler(this.__DataBind__control8);
-            @__ctrl.DataBinding += @__eventHandler;
+            @__ctrl.DataBinding += new System.EventHandler(this.__DataBind__control8);
             return @__ctrl;
         }
         
@@ -103,7 +102,7 @@ namespace ASP {
             System.Web.UI.DataBoundLiteralControl @__ctrl;
             @__ctrl = ((System.Web.UI.DataBoundLiteralControl)(sender));
             System.Web.UI.WebControls.RepeaterItem BindItem;
-            BindItem = ((System.Web.UI.WebControls.RepeaterItem)(((System.Web.UI.Control)(@__ctrl)).BindingContainer));
+            BindItem = ((System.Web.UI.WebControls.RepeaterItem)(@__ctrl.BindingContainer));
             @__ctrl.SetDataBoundString(0, System.Convert.ToString(this.Eval("storedssx_text"), System.Globalization.CultureInfo.CurrentCulture));
         }
         
@@ -111,11 +110,9 @@ namespace ASP {
         private StoredsListControl __BuildControl__control9() {
             StoredsListControl @__ctrl;
             @__ctrl = new StoredsListControl();
-            System.Web.UI.Control __parser = ((System.Web.UI.Control)(@__ctrl));
             @__ctrl.InitializeAsUserControl(this.Page);
-            __parser.ID = "Dz1";
-            System.EventHandler @__eventHandler = new System.EventHandler(this.__DataBinding__control9);
-            @__ctrl.DataBinding += @__eventHandler;
+            @__ctrl.ID = "Dz1";
+            @__ctrl.DataBinding += new System.EventHandler(this.__DataBinding__control9);
             return @__ctrl;
         }
 
@@ -134,7 +131,6 @@ namespace ASP {
             __parser.AddParsedSubObject(@__ctrl1);
             StoredsListControl @__ctrl2;
             @__ctrl2 = this.__BuildControl__control9();
-            __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
             __parser.AddParsedSubObject(@__ctrl2);
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl(" \r\n      </span>\r\n    </td>\r\n  </tr>\r\n  <tr>\r\n    <td height" +
                     "=\"40\" align=\"left\" valign=\"middle\"></td>\r\n  </tr>\r\n   "));
