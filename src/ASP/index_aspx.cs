@@ -215,20 +215,11 @@ namespace ASP
             #line default
             #line hidden
             @__ctrl.TemplateControl = this;
-            System.Web.UI.WebControls.Repeater @__ctrl1;
-            @__ctrl1 = @__ctrl;
             // Header, item and footer templates are attached in that order. Each builder runs only
             // when the repeater instantiates it.
-            System.Web.UI.ITemplate @__template = new System.Web.UI.CompiledTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.@__BuildControl__control2));
-            @__ctrl1.HeaderTemplate = @__template;
-            System.Web.UI.WebControls.Repeater @__ctrl2;
-            @__ctrl2 = @__ctrl;
-            System.Web.UI.ITemplate @__template1 = new System.Web.UI.CompiledTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.@__BuildControl__control3));
-            @__ctrl2.ItemTemplate = @__template1;
-            System.Web.UI.WebControls.Repeater @__ctrl3;
-            @__ctrl3 = @__ctrl;
-            System.Web.UI.ITemplate @__template2 = new System.Web.UI.CompiledTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.@__BuildControl__control5));
-            @__ctrl3.FooterTemplate = @__template2;
+            @__ctrl.HeaderTemplate = new System.Web.UI.CompiledTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.@__BuildControl__control2));
+            @__ctrl.ItemTemplate = new System.Web.UI.CompiledTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.@__BuildControl__control3));
+            @__ctrl.FooterTemplate = new System.Web.UI.CompiledTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.@__BuildControl__control5));
             @__ctrl.ID = "rp1";
             return @__ctrl;
         }
@@ -350,10 +341,7 @@ namespace ASP
             #line default
             #line hidden
             @__ctrl.TemplateControl = this;
-            System.Web.UI.WebControls.Repeater @__ctrl1;
-            @__ctrl1 = @__ctrl;
-            System.Web.UI.ITemplate @__template = new System.Web.UI.CompiledTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.@__BuildControl__control6));
-            @__ctrl1.ItemTemplate = @__template;
+            @__ctrl.ItemTemplate = new System.Web.UI.CompiledTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.@__BuildControl__control6));
             @__ctrl.ID = "rp_veg";
             return @__ctrl;
         }
@@ -412,10 +400,9 @@ namespace ASP
             // binds only when IsPostBack is false, a postback renders both lists empty.
             @__ctrl.EnableViewState = false;
             @__ctrl.InitializeCulture();
-            System.Web.UI.ITemplate @__template = new System.Web.UI.CompiledTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.@__BuildControlContent1));
             // The content builder runs later, when the master page instantiates the placeholder,
             // not at this point.
-            @__ctrl.AddContentTemplate("ContentPlaceHolder1", @__template);
+            @__ctrl.AddContentTemplate("ContentPlaceHolder1", new System.Web.UI.CompiledTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.@__BuildControlContent1)));
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
