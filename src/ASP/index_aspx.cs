@@ -360,11 +360,11 @@ namespace ASP
             #line hidden
             
             #line 9 "E:\订餐网项目\2016-4-17订餐网\订餐网完整\index.aspx"
-            System.Web.UI.WebControls.Repeater @__rred1 = this.@__BuildControlrp1();
+            System.Web.UI.WebControls.Repeater @__ctrl1 = this.@__BuildControlrp1();
             
             #line default
             #line hidden
-            @__parser.AddParsedSubObject(@__rred1);
+            @__parser.AddParsedSubObject(@__ctrl1);
             
             #line 36 "E:\订餐网项目\2016-4-17订餐网\订餐网完整\index.aspx"
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n\r\n<div class=\"title\">\r\n<div class=\"youhui\">\r\n<div class=\"title1\"><div class=\"" +
@@ -374,11 +374,11 @@ namespace ASP
             #line hidden
             
             #line 62 "E:\订餐网项目\2016-4-17订餐网\订餐网完整\index.aspx"
-            System.Web.UI.WebControls.Repeater @__rred2 = this.@__BuildControlrp_veg();
+            System.Web.UI.WebControls.Repeater @__ctrl2 = this.@__BuildControlrp_veg();
             
             #line default
             #line hidden
-            @__parser.AddParsedSubObject(@__rred2);
+            @__parser.AddParsedSubObject(@__ctrl2);
             
             #line 81 "E:\订餐网项目\2016-4-17订餐网\订餐网完整\index.aspx"
             // Defines caa(), which the dish pictures call. It must stay inside this content
