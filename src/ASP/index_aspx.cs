@@ -13,7 +13,6 @@ namespace ASP
     using System.Web.UI.WebControls.WebParts;
     using System.Web.UI.HtmlControls;
 
-    using Page=global::index;
     using System.Web.Profile;
     using ASP;
 
