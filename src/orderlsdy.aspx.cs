@@ -68,21 +68,21 @@ public partial class admin_order_orderlsdy : System.Web.UI.Page
     }
     public string zk(object obj)
     {
-        double a=1;
+        double zk=1;
         try
         {
-            a = double.Parse(obj.ToString());
+            zk = double.Parse(obj.ToString());
         }
         catch
         {
-            a = 1;
+            zk = 1;
         }
         // A factor of 1, or one that fails to parse, shows "无". Otherwise 0.5 shows as 5.
-        if (a==1)
+        if (zk==1)
         {
             return "无";
         }else{
-            return (a * 10).ToString();
+            return (zk * 10).ToString();
         }
         
     }
