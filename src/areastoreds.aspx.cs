@@ -20,7 +20,7 @@ public partial class admin_area_areastoreds : System.Web.UI.Page
         // The ID is set on every load, including postbacks, before the add and edit handlers pass
         // div1 on.
         div1.ID = this.tablename + "V";
-        ((inc_session)Session1).Flag = "004";
+        Session1.Flag = "004";
         xx.Text = "";
         if (Request["id"] != "")
         {
@@ -51,11 +51,9 @@ public partial class admin_area_areastoreds : System.Web.UI.Page
     }
     protected void sx()
     {
-        int kk = int.Parse(hfpageidex.Value);
-
         // PageIndex is zero-based but hfpageidex holds a one-based page number, so page "3"
         // becomes index 2. A non-numeric page value makes int.Parse throw.
-        aaa_cpVsmt_idB_IDV1V0.PageIndex = kk - 1;
+        aaa_cpVsmt_idB_IDV1V0.PageIndex = int.Parse(hfpageidex.Value) - 1;
         DataTable dt = new DataTable();
         if (!string.IsNullOrEmpty(Request["addressid"]))
         {
