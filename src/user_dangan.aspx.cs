@@ -73,10 +73,10 @@ public partial class user_dangan : System.Web.UI.Page
     }
     public string qx(object ob)
     {
-        string strr = ob.ToString();
+        string zt = ob.ToString();
         string str = "";
 
-        if (strr == "1" || strr == "2")
+        if (zt == "1" || zt == "2")
         {
             str = "取消";
         }
@@ -90,26 +90,26 @@ public partial class user_dangan : System.Web.UI.Page
 
     public bool enable(object ob)
     {
-        string strr = ob.ToString();
-        bool str = false;
+        string zt = ob.ToString();
+        bool enabled = false;
 
-        if (strr == "1" || strr == "2")
+        if (zt == "1" || zt == "2")
         {
-            str = true;
+            enabled = true;
         }
         else
         {
-            str = false;
+            enabled = false;
         }
 
-        return str;
+        return enabled;
     }
 
     public string orderb_id;
     public void lb_click(object sender, EventArgs e)
     {
-        LinkButton LB_ID = (LinkButton)sender;
-        if (f.bdingdan_zt_update("6", LB_ID.CommandArgument, "客户", LB_ID.CommandName) == "0")
+        LinkButton lb = (LinkButton)sender;
+        if (f.bdingdan_zt_update("6", lb.CommandArgument, "客户", lb.CommandName) == "0")
         {
             xx.Text = webbs.ShowWindow_noback("取消失败，订单已经配送！") + webbs.js_tourl(webbs.url());
         }
