@@ -165,14 +165,14 @@ public partial class dingcan : System.Web.UI.MasterPage
 
     protected void lbdl_Click(object sender, EventArgs e)
     {
-        string xx = f.user_login(pwd.Value, username.Value);
-        if (xx=="1")
+        string jg = f.user_login(pwd.Value, username.Value);
+        if (jg=="1")
         {
             Response.Redirect(webbs.url());
         }
         else
         {
-            this.xx.Text = xx;
+            this.xx.Text = jg;
         }
     }
     protected void lb_click(object sender, EventArgs e)
