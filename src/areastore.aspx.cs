@@ -40,45 +40,45 @@ public partial class admin_area_areastore : System.Web.UI.Page
     }
     protected void cz_click(object sender, EventArgs e)
     {
-        LinkButton a = (LinkButton)sender;
-        if (a.ID == "xg")
+        LinkButton link = (LinkButton)sender;
+        if (link.ID == "xg")
         {
             tj.Text = "修改";
-            tj.CommandName = a.CommandName;
-            webcomm.select_init(div1, a.CommandName);
+            tj.CommandName = link.CommandName;
+            webcomm.select_init(div1, link.CommandName);
         }
-        else if (a.ID == "sc")
+        else if (link.ID == "sc")
         {
             // Store "51" is reserved and can never be deleted, only edited.
-            if (a.CommandName == "51")
+            if (link.CommandName == "51")
             {
                 Response.Write(webbs.ShowWindow("该分店是系统必须保留的，不能删除，您可以选择改其资料！"));
                 return;
             }
             // A store that still has rows in storeds is refused.
-            if (DataAccess2.select_bool("storeds", "store_id", a.CommandName, ""))
+            if (DataAccess2.select_bool("storeds", "store_id", link.CommandName, ""))
             {
                 Response.Write(webbs.ShowWindow("请先删除该分店的所有大厦,再删除该分店！"));
                 return;
             }
             // Sales rows in both sales tables are removed before the store row, and only after the
             // two refusals above, so no sales remain for a deleted store.
-            DataAccess2.delete(_table.vegsell, _vegsell.store_id, a.CommandName);
-            DataAccess2.delete("vegsell1", _vegsell.store_id, a.CommandName);
-            DataAccess2.delete_one(tablename, a.CommandName);
+            DataAccess2.delete(_table.vegsell, _vegsell.store_id, link.CommandName);
+            DataAccess2.delete("vegsell1", _vegsell.store_id, link.CommandName);
+            DataAccess2.delete_one(tablename, link.CommandName);
         }
-        else if (a.ID == "kg")
+        else if (link.ID == "kg")
         {
             // The label comes from veg_sj, which shows the opposite of the current state, so "开通"
             // means open it (store_zt 1) and any other text closes it.
-            if (a.Text.IndexOf("开通") != -1)
+            if (link.Text.IndexOf("开通") != -1)
             {
-                DataAccess2.update_one(tablename, a.CommandName, "store_zt", "1");
+                DataAccess2.update_one(tablename, link.CommandName, "store_zt", "1");
 
             }
             else
             {
-                DataAccess2.update_one(tablename, a.CommandName, "store_zt", "0");
+                DataAccess2.update_one(tablename, link.CommandName, "store_zt", "0");
             }
         }
         sx();
