@@ -111,18 +111,18 @@ public class DataAccess
         string sql = "";
         string parm = "";
         string value = "";
-        string a1 = "";
+        string keyname = "";
         foreach (object key in sl.Keys)
         {
-            a1 = key.ToString();
-            object va1 = sl[key];
-            if (a1 == "SQLNAME_VVV")
+            keyname = key.ToString();
+            object keyvalue = sl[key];
+            if (keyname == "SQLNAME_VVV")
             {
-                comm.CommandText = va1.ToString();
+                comm.CommandText = keyvalue.ToString();
             }
-            else if (a1 == "SQLTYPE_VVV")
+            else if (keyname == "SQLTYPE_VVV")
             {
-                if (va1.ToString() == "sql")
+                if (keyvalue.ToString() == "sql")
                 {
                     comm.CommandType = System.Data.CommandType.Text;
                 }
@@ -133,11 +133,11 @@ public class DataAccess
             }
             else
             {
-                if (!a1.EndsWith("VVV"))
+                if (!keyname.EndsWith("VVV"))
                 {
-                    comm.Parameters.AddWithValue("@" + a1, va1);
-                    parm = parm + "," + a1;
-                    value = value + "," + va1;
+                    comm.Parameters.AddWithValue("@" + keyname, keyvalue);
+                    parm = parm + "," + keyname;
+                    value = value + "," + keyvalue;
                 }
             }
         }
@@ -225,12 +225,12 @@ public class DataAccess
         SqlCommand comm = conn2().CreateCommand();
         sqlcomm(sl, comm, "exists");
 
-        object d;
+        object rd;
         try
         {
 
             conn1(1, comm.Connection);
-            d = comm.ExecuteScalar();
+            rd = comm.ExecuteScalar();
 
         }
         catch (SqlException ex)
@@ -243,7 +243,7 @@ public class DataAccess
         }
 
         // Null means no row came back; a NULL first column gives DBNull and yields "true".
-        if (d == null)
+        if (rd == null)
         {
             return "false";
         }
@@ -256,7 +256,7 @@ public class DataAccess
     {
         string sqlhc;
         SqlDataAdapter objAdapter = new SqlDataAdapter();
-        DataSet da = new DataSet();
+        DataSet ds = new DataSet();
         SqlCommand comm = conn2().CreateCommand();
         sqlhc = sqlcomm(sl, comm, "dt");
         // Returns the cached DataTable instance itself, shared with later hits.
@@ -267,14 +267,14 @@ public class DataAccess
         objAdapter.SelectCommand = comm;
 
 
-        DataTable b = new DataTable();
+        DataTable dt = new DataTable();
         try
         {
 
             conn1(1, comm.Connection);
-            objAdapter.Fill(da);
+            objAdapter.Fill(ds);
             // A statement with no result set leaves no table, and Tables[0] throws.
-            b = da.Tables[0];
+            dt = ds.Tables[0];
             conn1(0, comm.Connection);
         }
         catch (SqlException ex)
@@ -288,9 +288,9 @@ public class DataAccess
 
         if (sqlhc.IndexOf("VVV")!=-1)
         {
-            lock (ResultCache.SyncRoot) ResultCache[sqlhc.Replace("VVV","")] = b;
+            lock (ResultCache.SyncRoot) ResultCache[sqlhc.Replace("VVV","")] = dt;
         }
-        return b;
+        return dt;
     }
     public static string pro_return1true_one(Hashtable sl)
     {
@@ -298,14 +298,14 @@ public class DataAccess
         sqlcomm(sl, comm, "update"); // the procedure writes (p_backupdb adds a databack row): clears ResultCache
         // Holds the procedure's RETURN integer, e.g. "1"; sl must hold only the procedure's
         // parameters.
-        SqlParameter i = comm.Parameters.Add("rval", SqlDbType.Int);
-        i.Direction = ParameterDirection.ReturnValue;
+        SqlParameter rval = comm.Parameters.Add("rval", SqlDbType.Int);
+        rval.Direction = ParameterDirection.ReturnValue;
         string returnvalue = "0";
         try
         {
             conn1(1, comm.Connection);
             comm.ExecuteNonQuery();
-            returnvalue = i.Value.ToString();
+            returnvalue = rval.Value.ToString();
         }
         catch (SqlException ex)
         {
@@ -374,8 +374,8 @@ public class DataAccess
         string a = "";
         SqlCommand comm = conn2().CreateCommand();
         conn1(1, comm.Connection);
-        SqlTransaction s2 = comm.Connection.BeginTransaction();
-        comm.Transaction = s2;
+        SqlTransaction tran = comm.Connection.BeginTransaction();
+        comm.Transaction = tran;
         try
         {
             // Each value must be a sqlcomm table; outer keys are ignored. Run order is Hashtable
@@ -387,12 +387,12 @@ public class DataAccess
                 sqlcomm(st1, comm, "update");
                 comm.ExecuteNonQuery();
             }
-            s2.Commit();
+            tran.Commit();
             a = "信息提交成功！";
         }
         catch (Exception ex)
         {
-            s2.Rollback();
+            tran.Rollback();
             a = "信息提交失败！" + ex.Message; ;
             throw ex;
         }
