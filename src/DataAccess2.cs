@@ -477,8 +477,8 @@ public class DataAccess2
         string op = "";
         string key = "";
         string value = "";
-        string align = "";
-        string colname = "";
+        string parmkey = "";
+        string parmname = "";
         string cn = "";
 
         int i;
@@ -489,8 +489,8 @@ public class DataAccess2
             value = dt.Rows[i]["value"].ToString();
 
             cn = (i + 10).ToString();
-            colname = "@" + cn + key;
-            align = cn + key;
+            parmname = "@" + cn + key;
+            parmkey = cn + key;
 
 
 
@@ -500,16 +500,16 @@ public class DataAccess2
                 {
                     if (op == "like")
                     {
-                        sqlTIAOJIANAND = sqlTIAOJIANAND + " and " + key + " " + op + " '%' + " + colname + " + '%'";
+                        sqlTIAOJIANAND = sqlTIAOJIANAND + " and " + key + " " + op + " '%' + " + parmname + " + '%'";
 
                     }
                     else if (op == "in")
                     {
-                        sqlTIAOJIANAND = sqlTIAOJIANAND + " and " + key + " " + op + "(" + colname + ")";
+                        sqlTIAOJIANAND = sqlTIAOJIANAND + " and " + key + " " + op + "(" + parmname + ")";
                     }
                     else
                     {
-                        sqlTIAOJIANAND = sqlTIAOJIANAND + " and " + key + " " + op + " " + colname;
+                        sqlTIAOJIANAND = sqlTIAOJIANAND + " and " + key + " " + op + " " + parmname;
                     }
 
                 }
@@ -517,15 +517,15 @@ public class DataAccess2
                 {
                     if (op == "like")
                     {
-                        sqlTIAOJIANOR = sqlTIAOJIANOR + " or " + key + " " + op + " '%' + " + colname + " + '%'";
+                        sqlTIAOJIANOR = sqlTIAOJIANOR + " or " + key + " " + op + " '%' + " + parmname + " + '%'";
                     }
                     else
                     {
-                        sqlTIAOJIANOR = sqlTIAOJIANOR + " or " + key + " " + op + " " + colname;
+                        sqlTIAOJIANOR = sqlTIAOJIANOR + " or " + key + " " + op + " " + parmname;
                     }
 
                 }
-                sl.Add(align, value);
+                sl.Add(parmkey, value);
             }
             else if (dt.Rows[i]["type"].ToString().ToLower() == "px")
             {
