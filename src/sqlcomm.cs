@@ -218,8 +218,7 @@ public class sqlcomm
     {
         try
         {
-            string str = o.ToString();
-            string[] strArray = str.Split(',');
+            string[] strArray = o.ToString().Split(',');
             setFetion(strArray[0], strArray[1]);
             thd.Abort();
         }
