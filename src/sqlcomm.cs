@@ -255,14 +255,14 @@ public class sqlcomm
             return;
         string name = dt2.Rows[0][_store.store_dh].ToString();
         string pwd = dt2.Rows[0][_store.store_msn].ToString();
-        string str1 = "";
+        string msg_part = "";
         if (orderztb_id == "2")
         {
             while (vegname.Length > 180)
             {
-                str1 = vegname.Substring(0, 180);
+                msg_part = vegname.Substring(0, 180);
                 vegname = vegname.Substring(180);
-                webbs.GetWebByUrl("http://sms.api.bz/fetion.php?username=" + name + "&password=" + pwd + "&sendto=" + name + "&message=" + str1);
+                webbs.GetWebByUrl("http://sms.api.bz/fetion.php?username=" + name + "&password=" + pwd + "&sendto=" + name + "&message=" + msg_part);
             }
             if (!string.IsNullOrEmpty(vegname))
                 webbs.GetWebByUrl("http://sms.api.bz/fetion.php?username=" + name + "&password=" + pwd + "&sendto=" + name + "&message=" + vegname);
@@ -742,21 +742,21 @@ public class sqlcomm
     {
         Hashtable ht_sql = null;
         Hashtable ht_tran = new Hashtable();
-        DateTime dt1 = DateTime.Now;
-        string date;
+        DateTime d_now = DateTime.Now;
+        string sql;
 
-        date = "update date set date_name='" + dt1.Date.ToString() + "' ,date_text ='今天(" + dt1.Date.ToShortDateString() + ")' where date_id=1";
-        ht_sql = sql_sl(date, 2);
+        sql = "update date set date_name='" + d_now.Date.ToString() + "' ,date_text ='今天(" + d_now.Date.ToShortDateString() + ")' where date_id=1";
+        ht_sql = sql_sl(sql, 2);
         ht_tran.Add(1, ht_sql);
 
 
-        date = "update date set date_name='" + dt1.Date.AddDays(1).ToString() + "' ,date_text ='明天(" + dt1.Date.AddDays(1).ToShortDateString() + ")' where date_id=2";
-        ht_sql = sql_sl(date, 2);
+        sql = "update date set date_name='" + d_now.Date.AddDays(1).ToString() + "' ,date_text ='明天(" + d_now.Date.AddDays(1).ToShortDateString() + ")' where date_id=2";
+        ht_sql = sql_sl(sql, 2);
         ht_tran.Add(2, ht_sql);
 
 
-        date = "update date set date_name='" + dt1.Date.AddDays(2).ToString() + "' ,date_text ='后天(" + dt1.Date.AddDays(2).ToShortDateString() + ")' where date_id=3";
-        ht_sql = sql_sl(date, 2);
+        sql = "update date set date_name='" + d_now.Date.AddDays(2).ToString() + "' ,date_text ='后天(" + d_now.Date.AddDays(2).ToShortDateString() + ")' where date_id=3";
+        ht_sql = sql_sl(sql, 2);
         ht_tran.Add(3, ht_sql);
         DataAccess.ClearResultCache();
         DataAccess.update_tran(ht_tran);
@@ -868,12 +868,12 @@ public class sqlcomm
     /// <returns></returns>
     public static int bhsellcount(string store_id, string veg_id, string date, string time)
     {
-        string resid = "";
+        string stores = "";
         if (store_id.Trim() != "")
         {
-            resid = " store_id=@store_id and";
+            stores = " store_id=@store_id and";
         }
-        string sql = "select sum(ordermmb_zs) from ordermmb where ordermmb_zt=1 and" + resid + " ordermmb_dtime=@ordermmb_dtime and ordermmb_vegid=@ordermmb_vegid and ordermmb_date=@ordermmb_date";
+        string sql = "select sum(ordermmb_zs) from ordermmb where ordermmb_zt=1 and" + stores + " ordermmb_dtime=@ordermmb_dtime and ordermmb_vegid=@ordermmb_vegid and ordermmb_date=@ordermmb_date";
 
         Hashtable ht = sql_sl(sql, 1);
         ht.Add("store_id", store_id);
@@ -1343,13 +1343,13 @@ public class sqlcomm
         sql = "update userb set userb_zh= @uczb_je+userb_zh where userb_idd1=@userb_idd1";
         string userb_id = DataAccess2.select_one("userb", "userb_id", "userb_idd1", userb_idd1, "");
         //更新充值记录
-        string userb_zt = " insert uzhb(userb_id,uzhb_z,uzhb_zt)values(@userb_id,@uczb_je,'充值'+@uczb_admin)";
+        string sql1 = " insert uzhb(userb_id,uzhb_z,uzhb_zt)values(@userb_id,@uczb_je,'充值'+@uczb_admin)";
         ht = sql_sl(sql, 2);
         ht.Add("uczb_je", uczb_je);
         ht.Add("userb_idd1", userb_idd1);
         Hashtable ht1 = new Hashtable();
         ht1.Add("1", ht);
-        ht = sql_sl(userb_zt, 2);
+        ht = sql_sl(sql1, 2);
        
         ht.Add("userb_id", userb_id);
         ht.Add("uczb_je", uczb_je);
