@@ -186,8 +186,8 @@ public class admin_Product_productdate : System.Web.UI.Page, System.Web.SessionS
     protected void tj_Click(object sender, EventArgs e)
     {
         dtime_swxwV2.Text = f.CompareTimeSlot(lb_text.Text, dtime_nameV0.Text).ToString();
-        // A result of "2" from swxw means the format check failed, so the method returns before
-        // the duplicate check or any insert.
+        // A result of "2" from CompareTimeSlot means the format check failed, so the method returns
+        // before the duplicate check or any insert.
         if (dtime_swxwV2.Text == "2")
         {
             xx.Text = webbs.ShowWindow("请输入正确的时间段！格式：xx:xx");
