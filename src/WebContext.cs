@@ -263,9 +263,9 @@ public class WebContext
     /// 产生操作记录
     /// </summary>
     /// <param name="datetime">日期</param>
-    public void vegsell_insert(string datetime, string vegsell_date)
+    public void vegsell_insert(string datetime, string source_date)
     {
-        sqlcomm.vegsell_insert(datetime, vegsell_date);
+        sqlcomm.vegsell_insert(datetime, source_date);
     }
     /// <summary>
     /// 操作记录的时间往后增加1天

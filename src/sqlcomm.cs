@@ -991,14 +991,14 @@ public class sqlcomm
         ht1.Add("vegsell_date", DateTime.Now.Date);
         DataAccess.Dispatch(ht1);
     }
-    public static void vegsell_insert(string datetime, string vegsell_date)
+    public static void vegsell_insert(string datetime, string source_date)
     {
         string sql = "delete from vegsell where vegsell_date=@vegsell_date";
         sql = sql + @"
         insert into vegsell(store_id,veg_id,dsw_count,dsw_leftcount,dxw_count,dxw_leftcount,vegsell_date) select store_id,veg_id,dsw_count,dsw_count,dxw_count,dxw_count,@vegsell_date from vegsell1 where vegsell_date=@source_date";
         Hashtable ht1 = sql_sl(sql, 2);
         ht1.Add("vegsell_date", datetime);
-        ht1.Add("source_date", vegsell_date);
+        ht1.Add("source_date", source_date);
         DataAccess.Dispatch(ht1);
     }
     public static void vegsell_store(string storeid1, string storeid2)
